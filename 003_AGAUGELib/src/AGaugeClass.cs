@@ -1,0 +1,44 @@
+namespace AGAUGELib
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using System.Runtime.CompilerServices;
+	using System.Reflection;
+	
+	
+	/// <summary>
+	/// Runtime-callable wrapper for the gauge control's coclass. FLicensed means creating it needs
+	/// a valid license. ComSourceInterfaces names the event interface whose events are exposed to
+	/// managed code.
+	/// </summary>
+	[ComImport, Guid("B2E0C2EA-A543-11CF-BC8C-207402C10627"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AGAUGELib._DAGaugeEvents\0\0")]
+    [DefaultMember("_NeedleValue")]
+    public class AGaugeClass : _DAGauge, AGauge, _DAGaugeEvents_Event
+    {
+        /// <summary>
+        /// -552 is the standard OLE about-box dispatch id. The body runs inside the control through
+        /// COM.
+        /// </summary>
+        [DispId(-552)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void AboutBox();
+
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [DispId(200)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern object GetClass();
+
+        [DispId(98)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void ShowPropertyPage();
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(99)]
+        public virtual extern void Redraw();
+
+        [DispId(100)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void RedrawStatic();
+    }
+}

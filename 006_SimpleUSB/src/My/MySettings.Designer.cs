@@ -1,0 +1,45 @@
+using System.CodeDom.Compiler;
+using System.Configuration;
+namespace SimpleUSB.My
+{
+	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0")]
+	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+	internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase
+	{
+		private static MySettings defaultInstance = ((MySettings)global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings()));
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		public MySettings()
+		{
+		}
+
+		public static MySettings Default
+		{
+			get
+			{
+				return defaultInstance;
+			}
+		}
+	}
+}
+namespace SimpleUSB.My
+{
+	[global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+	[global::Microsoft.VisualBasic.CompilerServices.StandardModuleAttribute()]
+	internal sealed class MySettingsProperty
+	{
+		[global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+		internal static SimpleUSB.My.MySettings Settings
+		{
+			get
+			{
+				return global::SimpleUSB.My.MySettings.Default;
+			}
+		}
+	}
+}
