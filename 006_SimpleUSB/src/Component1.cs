@@ -221,7 +221,7 @@ namespace SimpleUSB{
             EndpointAddress = _DeviceDescriptor.Configurations[_CurrentConfiguration].Interfaces[_CurrentInterface].Endpoints[EndpointIndex].bEndpointAddress.bEndpointAddress;
 
             //policy 3 is the pipe transfer timeout
-            if (WinusbApi.usb_SetPipePolicy(EndpointAddress, 3, 4, out TimeOut))
+            if (WinusbApi.usb_SetPipePolicy(EndpointAddress, 3, 4, ref TimeOut))
                 return STATUS_CODE.SUCCESS;
             else
                 return STATUS_CODE.POLICIES_ERROR;
@@ -478,10 +478,10 @@ namespace SimpleUSB{
                         // The timer is stopped before the event, so a handler that calls
                         // CloseConnection or OpenConnection is not fought by a further retry tick.
                         this.TimerInit.Stop();
+                        this.TimerDeviceIsAlive.Start();
 
                         if (onDeviceConnect != null)
                             onDeviceConnect();
-                        this.TimerDeviceIsAlive.Start();
                     }
                 } else
                     _DeviceConnected = false;

@@ -34,7 +34,7 @@ namespace SimpleUSB.My
 	internal sealed class MySettingsProperty
 	{
 		[global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
-		internal static SimpleUSB.My.MySettings Settings
+		internal static global::SimpleUSB.My.MySettings Settings
 		{
 			get
 			{

@@ -1,0 +1,52 @@
+using System;
+using System.Windows.Forms;
+using FslWinusb;
+using SimpleUSB;
+
+/// <summary>
+/// Does the host's part and no more: puts the components on a form, sets values, prints what
+/// comes back to the console and exits.
+/// </summary>
+static class Program
+{
+    [STAThread]
+    static void Main()
+    {
+        Application.Run(new ExampleForm());
+    }
+}
+
+class ExampleForm : Form
+{
+    private readonly SimpleUSB.SimpleUSB usb = new SimpleUSB.SimpleUSB();
+
+    public ExampleForm()
+    {
+        // The simulated device answers to its own interface GUID.
+        usb.GUID = SimulatedDevice.InterfaceGuid;
+        usb.onDeviceConnect += OnDeviceConnect;
+        usb.onDeviceDisconnect += () =>
+        {
+            Console.WriteLine("USB device disconnected");
+            Close();
+        };
+        Load += (sender, e) => usb.OpenConnection();
+    }
+
+    private void OnDeviceConnect()
+    {
+        Console.WriteLine("USB device connected:");
+        Console.Write(usb.Device.ToString());
+        foreach (EndpointDescriptor endpoint in usb.Device.Configurations[0].Interfaces[0].Endpoints)
+        {
+            Console.WriteLine(endpoint.ToString());
+        }
+
+        byte[] written = { 0x12, 0x34, 0x56 };
+        Console.WriteLine("write to EP1: " + usb.WriteData(1, written, written.Length));
+        byte[] read = new byte[written.Length];
+        STATUS_CODE status = usb.ReadBulkEndpoint(2, ref read, read.Length);
+        Console.WriteLine("read from EP2: " + status + " " + BitConverter.ToString(read));
+        usb.CloseConnection();
+    }
+}
