@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
+using AxLEDLibCtl;
 using FslWinusb;
 using SimpleUSB;
 
@@ -19,9 +21,13 @@ static class Program
 class ExampleForm : Form
 {
     private readonly SimpleUSB.SimpleUSB usb = new SimpleUSB.SimpleUSB();
+    private readonly AxLED led = new AxLED();
 
     public ExampleForm()
     {
+        Controls.Add(led);
+        led.Change += (sender, e) => Console.WriteLine("LED Change: Value = " + led.Value);
+
         // The simulated device answers to its own interface GUID.
         usb.GUID = SimulatedDevice.InterfaceGuid;
         usb.onDeviceConnect += OnDeviceConnect;
@@ -30,7 +36,19 @@ class ExampleForm : Form
             Console.WriteLine("USB device disconnected");
             Close();
         };
-        Load += (sender, e) => usb.OpenConnection();
+        Shown += (sender, e) =>
+        {
+            SetControls();
+            usb.OpenConnection();
+        };
+    }
+
+    private void SetControls()
+    {
+        led.NumLEDs = 10;
+        led.Value = 7;
+        led.StyleOnColor = Color.Lime;
+        Console.WriteLine("LED: NumLEDs = " + led.NumLEDs + ", Value = " + led.Value + ", StyleOnColor = " + led.StyleOnColor);
     }
 
     private void OnDeviceConnect()

@@ -97,6 +97,92 @@ namespace LEDLibCtl
         [DispId(40)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ShowPropertyPage();
+        [DispId(-514)]
+        bool Enabled { get; set; }
+        [DispId(1)]
+        short Styles { get; set; }
+        [DispId(2)]
+        stdole.StdPicture StyleOffPicture { get; set; }
+        [DispId(3)]
+        stdole.StdPicture StyleOnPicture { get; set; }
+        [DispId(4)]
+        uint StyleOffColor { get; set; }
+        [DispId(5)]
+        uint StyleOnColor { get; set; }
+        [DispId(6)]
+        enumShape StyleShape { get; set; }
+        [DispId(7)]
+        string StyleUserShape { get; set; }
+        [DispId(8)]
+        enumLEDStatus LEDStatus { get; set; }
+        [DispId(9)]
+        short LEDStyleID { get; set; }
+        [DispId(10)]
+        short NumLEDs { get; set; }
+        [DispId(11)]
+        bool MaxDecay { get; set; }
+        [DispId(12)]
+        enumBevelStyle BevelInner { get; set; }
+        [DispId(13)]
+        enumBevelStyle BevelOuter { get; set; }
+        [DispId(14)]
+        short BevelWidth { get; set; }
+        [DispId(15)]
+        short BorderWidth { get; set; }
+        [DispId(16)]
+        stdole.StdPicture BackPicture { get; set; }
+        [DispId(17)]
+        enumAutoSize AutoSize { get; set; }
+        [DispId(-501)]
+        uint BackColor { get; set; }
+        [DispId(18)]
+        short BorderHorizontal { get; set; }
+        [DispId(19)]
+        short BorderVertical { get; set; }
+        [DispId(20)]
+        short DecayRate { get; set; }
+        [DispId(21)]
+        enumDirection Direction { get; set; }
+        [DispId(22)]
+        short LEDHeight { get; set; }
+        [DispId(23)]
+        short LEDIndex { get; set; }
+        [DispId(24)]
+        short LEDSeparation { get; set; }
+        [DispId(25)]
+        short LEDWidth { get; set; }
+        [DispId(26)]
+        enumLEDDisplayMode Mode { get; set; }
+        [DispId(27)]
+        bool MouseControl { get; set; }
+        [DispId(28)]
+        enumOrientation Orientation { get; set; }
+        [DispId(29)]
+        int Value { get; set; }
+        [DispId(30)]
+        short StyleID { get; set; }
+        [DispId(0)]
+        int _Value { get; set; }
+        [DispId(31)]
+        bool AutoRedraw { get; set; }
+        [DispId(32)]
+        bool SingleBuffer { get; set; }
+        [DispId(33)]
+        bool Outline { get; set; }
+        [DispId(34)]
+        uint OutlineColor { get; set; }
+        [DispId(35)]
+        enumAlignStyle OutlineAlign { get; set; }
+        [DispId(36)]
+        string OutlineTitle { get; set; }
+        [DispId(37)]
+        short OutlineWidth { get; set; }
+        [DispId(38)]
+        bool FocusOutline { get; set; }
+        [DispId(-515)]
+        int hWnd { get; set; }
+        [DispId(39)]
+        string Configuration { get; set; }
     }
     
     [ComVisible(false)]
@@ -136,6 +222,131 @@ namespace LEDLibCtl
         [DispId(41)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Redraw();
+        [DispId(-514)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(1)]
+        public virtual extern short Styles { get; set; }
+        [DispId(2)]
+        public virtual extern stdole.StdPicture StyleOffPicture { get; set; }
+        [DispId(3)]
+        public virtual extern stdole.StdPicture StyleOnPicture { get; set; }
+        [DispId(4)]
+        public virtual extern uint StyleOffColor { get; set; }
+        [DispId(5)]
+        public virtual extern uint StyleOnColor { get; set; }
+        [DispId(6)]
+        public virtual extern enumShape StyleShape { get; set; }
+        [DispId(7)]
+        public virtual extern string StyleUserShape { get; set; }
+        [DispId(8)]
+        public virtual extern enumLEDStatus LEDStatus { get; set; }
+        [DispId(9)]
+        public virtual extern short LEDStyleID { get; set; }
+        [DispId(10)]
+        public virtual extern short NumLEDs { get; set; }
+        [DispId(11)]
+        public virtual extern bool MaxDecay { get; set; }
+        [DispId(12)]
+        public virtual extern enumBevelStyle BevelInner { get; set; }
+        [DispId(13)]
+        public virtual extern enumBevelStyle BevelOuter { get; set; }
+        [DispId(14)]
+        public virtual extern short BevelWidth { get; set; }
+        [DispId(15)]
+        public virtual extern short BorderWidth { get; set; }
+        [DispId(16)]
+        public virtual extern stdole.StdPicture BackPicture { get; set; }
+        [DispId(17)]
+        public virtual extern enumAutoSize AutoSize { get; set; }
+        [DispId(-501)]
+        public virtual extern uint BackColor { get; set; }
+        [DispId(18)]
+        public virtual extern short BorderHorizontal { get; set; }
+        [DispId(19)]
+        public virtual extern short BorderVertical { get; set; }
+        [DispId(20)]
+        public virtual extern short DecayRate { get; set; }
+        [DispId(21)]
+        public virtual extern enumDirection Direction { get; set; }
+        [DispId(22)]
+        public virtual extern short LEDHeight { get; set; }
+        [DispId(23)]
+        public virtual extern short LEDIndex { get; set; }
+        [DispId(24)]
+        public virtual extern short LEDSeparation { get; set; }
+        [DispId(25)]
+        public virtual extern short LEDWidth { get; set; }
+        [DispId(26)]
+        public virtual extern enumLEDDisplayMode Mode { get; set; }
+        [DispId(27)]
+        public virtual extern bool MouseControl { get; set; }
+        [DispId(28)]
+        public virtual extern enumOrientation Orientation { get; set; }
+        [DispId(29)]
+        public virtual extern int Value { get; set; }
+        [DispId(30)]
+        public virtual extern short StyleID { get; set; }
+        [DispId(0)]
+        public virtual extern int _Value { get; set; }
+        [DispId(31)]
+        public virtual extern bool AutoRedraw { get; set; }
+        [DispId(32)]
+        public virtual extern bool SingleBuffer { get; set; }
+        [DispId(33)]
+        public virtual extern bool Outline { get; set; }
+        [DispId(34)]
+        public virtual extern uint OutlineColor { get; set; }
+        [DispId(35)]
+        public virtual extern enumAlignStyle OutlineAlign { get; set; }
+        [DispId(36)]
+        public virtual extern string OutlineTitle { get; set; }
+        [DispId(37)]
+        public virtual extern short OutlineWidth { get; set; }
+        [DispId(38)]
+        public virtual extern bool FocusOutline { get; set; }
+        [DispId(-515)]
+        public virtual extern int hWnd { get; set; }
+        [DispId(39)]
+        public virtual extern string Configuration { get; set; }
+        public virtual extern event _DLEDEvents_ChangeEventHandler Change;
+        public virtual extern event _DLEDEvents_ClickEventHandler Click;
+        public virtual extern event _DLEDEvents_DblClickEventHandler DblClick;
+        public virtual extern event _DLEDEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DLEDEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DLEDEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DLEDEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _DLEDEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _DLEDEvents_MouseUpEventHandler MouseUp;
+    }
+    
+    /// <summary>
+    /// The coclass interface: what a program declares and creates. CoClass names LEDClass, so new
+    /// LED() creates the control; the events come through _DLEDEvents_Event.
+    /// </summary>
+    [Guid("F84F6BA1-6C7D-11cf-BC8B-207402C10627")]
+    [CoClass(typeof(LEDClass))]
+    [ComImport]
+    public interface LED : _DLED, _DLEDEvents_Event
+    {
+    }
+    
+    /// <summary>
+    /// The .NET events of the control. ComEventInterface hands each subscription to
+    /// _DLEDEvents_EventProvider, which connects a sink helper to the control's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_DLEDEvents), typeof(_DLEDEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _DLEDEvents_Event
+    {
+        event _DLEDEvents_ChangeEventHandler Change;
+        event _DLEDEvents_ClickEventHandler Click;
+        event _DLEDEvents_DblClickEventHandler DblClick;
+        event _DLEDEvents_KeyDownEventHandler KeyDown;
+        event _DLEDEvents_KeyPressEventHandler KeyPress;
+        event _DLEDEvents_KeyUpEventHandler KeyUp;
+        event _DLEDEvents_MouseDownEventHandler MouseDown;
+        event _DLEDEvents_MouseMoveEventHandler MouseMove;
+        event _DLEDEvents_MouseUpEventHandler MouseUp;
     }
     
     [ComVisible(false)]
