@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using AxLEDLibCtl;
+using AxLGAUGELib;
 using FslWinusb;
 using SimpleUSB;
 
@@ -22,11 +23,14 @@ class ExampleForm : Form
 {
     private readonly SimpleUSB.SimpleUSB usb = new SimpleUSB.SimpleUSB();
     private readonly AxLED led = new AxLED();
+    private readonly AxLGauge gauge = new AxLGauge();
 
     public ExampleForm()
     {
         Controls.Add(led);
         led.Change += (sender, e) => Console.WriteLine("LED Change: Value = " + led.Value);
+        Controls.Add(gauge);
+        gauge.Change += (sender, e) => Console.WriteLine("Linear gauge Change: PointerValue = " + gauge.PointerValue);
 
         // The simulated device answers to its own interface GUID.
         usb.GUID = SimulatedDevice.InterfaceGuid;
@@ -49,6 +53,11 @@ class ExampleForm : Form
         led.Value = 7;
         led.StyleOnColor = Color.Lime;
         Console.WriteLine("LED: NumLEDs = " + led.NumLEDs + ", Value = " + led.Value + ", StyleOnColor = " + led.StyleOnColor);
+
+        gauge.ScaleMin = 0;
+        gauge.ScaleMax = 100;
+        gauge.PointerValue = 42.5;
+        Console.WriteLine("Linear gauge: scale " + gauge.ScaleMin + " to " + gauge.ScaleMax + ", PointerValue = " + gauge.PointerValue);
     }
 
     private void OnDeviceConnect()

@@ -29,6 +29,194 @@ namespace LGAUGELib
         void RedrawStatic();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(91)]
         void Redraw();
+        [DispId(-501)]
+        uint BackColor { get; set; }
+        [DispId(1)]
+        stdole.StdPicture BackPicture { get; set; }
+        [DispId(2)]
+        uint BandColor { get; set; }
+        [DispId(3)]
+        short BandID { get; set; }
+        [DispId(4)]
+        double BandInner { get; set; }
+        [DispId(5)]
+        double BandOuter { get; set; }
+        [DispId(6)]
+        stdole.StdPicture BandPicture { get; set; }
+        [DispId(7)]
+        short Bands { get; set; }
+        [DispId(8)]
+        short BandScaleID { get; set; }
+        [DispId(9)]
+        string BandShape { get; set; }
+        [DispId(10)]
+        double BandStart { get; set; }
+        [DispId(11)]
+        double BandStop { get; set; }
+        [DispId(12)]
+        enumBandStyle BandStyle { get; set; }
+        [DispId(13)]
+        enumBevelStyle BevelInner { get; set; }
+        [DispId(14)]
+        enumBevelStyle BevelOuter { get; set; }
+        [DispId(15)]
+        short BevelWidth { get; set; }
+        [DispId(16)]
+        short BorderWidth { get; set; }
+        [DispId(-518)]
+        string Caption { get; set; }
+        [DispId(17)]
+        uint CaptionColor { get; set; }
+        [DispId(18)]
+        short CaptionFontID { get; set; }
+        [DispId(19)]
+        short CaptionID { get; set; }
+        [DispId(20)]
+        short Captions { get; set; }
+        [DispId(21)]
+        double CaptionX { get; set; }
+        [DispId(22)]
+        double CaptionY { get; set; }
+        [DispId(-514)]
+        bool Enabled { get; set; }
+        [DispId(-512)]
+        stdole.StdFont Font { get; set; }
+        [DispId(23)]
+        short FontID { get; set; }
+        [DispId(24)]
+        short Fonts { get; set; }
+        [DispId(25)]
+        enumOrientation Orientation { get; set; }
+        [DispId(26)]
+        bool Outline { get; set; }
+        [DispId(27)]
+        enumOutlineAlign OutlineAlign { get; set; }
+        [DispId(28)]
+        uint OutlineColor { get; set; }
+        [DispId(29)]
+        string OutlineTitle { get; set; }
+        [DispId(30)]
+        short OutlineWidth { get; set; }
+        [DispId(31)]
+        uint PointerColor { get; set; }
+        [DispId(32)]
+        bool PointerDigital { get; set; }
+        [DispId(33)]
+        bool PointerDigitalAttach { get; set; }
+        [DispId(34)]
+        uint PointerDigitalColor { get; set; }
+        [DispId(35)]
+        short PointerDigitalDecimals { get; set; }
+        [DispId(36)]
+        short PointerDigitalFontID { get; set; }
+        [DispId(37)]
+        double PointerDigitalY { get; set; }
+        [DispId(38)]
+        short PointerID { get; set; }
+        [DispId(39)]
+        double PointerInner { get; set; }
+        [DispId(40)]
+        double PointerOuter { get; set; }
+        [DispId(41)]
+        stdole.StdPicture PointerPicture { get; set; }
+        [DispId(42)]
+        short Pointers { get; set; }
+        [DispId(43)]
+        short PointerScaleID { get; set; }
+        [DispId(44)]
+        string PointerShape { get; set; }
+        [DispId(45)]
+        bool PointerSnap { get; set; }
+        [DispId(46)]
+        double PointerSnapIncrement { get; set; }
+        [DispId(47)]
+        double PointerStart { get; set; }
+        [DispId(48)]
+        double PointerStop { get; set; }
+        [DispId(49)]
+        enumPointerStyle PointerStyle { get; set; }
+        [DispId(50)]
+        enumPointerType PointerType { get; set; }
+        [DispId(51)]
+        double PointerValue { get; set; }
+        [DispId(52)]
+        double PointerWidth { get; set; }
+        [DispId(53)]
+        double PointerDigitalX { get; set; }
+        [DispId(54)]
+        enumScaleDirection ScaleDirection { get; set; }
+        [DispId(55)]
+        short ScaleID { get; set; }
+        [DispId(56)]
+        double ScaleMax { get; set; }
+        [DispId(57)]
+        double ScaleMin { get; set; }
+        [DispId(58)]
+        double ScalePositionStart { get; set; }
+        [DispId(59)]
+        double ScalePositionStop { get; set; }
+        [DispId(60)]
+        short Scales { get; set; }
+        [DispId(61)]
+        uint TicColor { get; set; }
+        [DispId(62)]
+        double TicDelta { get; set; }
+        [DispId(63)]
+        short TicFontID { get; set; }
+        [DispId(64)]
+        short TicID { get; set; }
+        [DispId(65)]
+        double TicInner { get; set; }
+        [DispId(66)]
+        bool TicLabelOn { get; set; }
+        [DispId(67)]
+        double TicLabelPosition { get; set; }
+        [DispId(68)]
+        double TicOuter { get; set; }
+        [DispId(69)]
+        short Tics { get; set; }
+        [DispId(70)]
+        short TicScaleID { get; set; }
+        [DispId(71)]
+        string TicShape { get; set; }
+        [DispId(72)]
+        double TicStart { get; set; }
+        [DispId(73)]
+        double TicStop { get; set; }
+        [DispId(74)]
+        enumTicStyle TicStyle { get; set; }
+        [DispId(75)]
+        double TicWidth { get; set; }
+        [DispId(76)]
+        bool AutoRedraw { get; set; }
+        [DispId(77)]
+        string FontName { get; set; }
+        [DispId(78)]
+        bool FontBold { get; set; }
+        [DispId(79)]
+        float FontSize { get; set; }
+        [DispId(80)]
+        bool FontItalic { get; set; }
+        [DispId(81)]
+        bool FontStrikethru { get; set; }
+        [DispId(82)]
+        bool FontUnderline { get; set; }
+        [DispId(83)]
+        enumMouseMode PointerMouseControl { get; set; }
+        [DispId(84)]
+        bool SingleBuffer { get; set; }
+        [DispId(85)]
+        short TicAutoCount { get; set; }
+        [DispId(86)]
+        short TicAutoSubCount { get; set; }
+        [DispId(87)]
+        bool TicAutoTic { get; set; }
+        [DispId(88)]
+        bool FocusOutline { get; set; }
+        [DispId(-515)]
+        int hWnd { get; set; }
+        [DispId(89)]
+        string Configuration { get; set; }
     }
 
     [ComImport, InterfaceType((short) 2), Guid("A1158762-D290-11CF-BC8C-207402C10627"), TypeLibType((short) 0x1000)]
@@ -109,6 +297,232 @@ namespace LGAUGELib
         public virtual extern void AboutBox();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(200), TypeLibFunc(0x40)][return: MarshalAs(UnmanagedType.IUnknown)]
         public virtual extern object GetClass();
+        [DispId(-501)]
+        public virtual extern uint BackColor { get; set; }
+        [DispId(1)]
+        public virtual extern stdole.StdPicture BackPicture { get; set; }
+        [DispId(2)]
+        public virtual extern uint BandColor { get; set; }
+        [DispId(3)]
+        public virtual extern short BandID { get; set; }
+        [DispId(4)]
+        public virtual extern double BandInner { get; set; }
+        [DispId(5)]
+        public virtual extern double BandOuter { get; set; }
+        [DispId(6)]
+        public virtual extern stdole.StdPicture BandPicture { get; set; }
+        [DispId(7)]
+        public virtual extern short Bands { get; set; }
+        [DispId(8)]
+        public virtual extern short BandScaleID { get; set; }
+        [DispId(9)]
+        public virtual extern string BandShape { get; set; }
+        [DispId(10)]
+        public virtual extern double BandStart { get; set; }
+        [DispId(11)]
+        public virtual extern double BandStop { get; set; }
+        [DispId(12)]
+        public virtual extern enumBandStyle BandStyle { get; set; }
+        [DispId(13)]
+        public virtual extern enumBevelStyle BevelInner { get; set; }
+        [DispId(14)]
+        public virtual extern enumBevelStyle BevelOuter { get; set; }
+        [DispId(15)]
+        public virtual extern short BevelWidth { get; set; }
+        [DispId(16)]
+        public virtual extern short BorderWidth { get; set; }
+        [DispId(-518)]
+        public virtual extern string Caption { get; set; }
+        [DispId(17)]
+        public virtual extern uint CaptionColor { get; set; }
+        [DispId(18)]
+        public virtual extern short CaptionFontID { get; set; }
+        [DispId(19)]
+        public virtual extern short CaptionID { get; set; }
+        [DispId(20)]
+        public virtual extern short Captions { get; set; }
+        [DispId(21)]
+        public virtual extern double CaptionX { get; set; }
+        [DispId(22)]
+        public virtual extern double CaptionY { get; set; }
+        [DispId(-514)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(-512)]
+        public virtual extern stdole.StdFont Font { get; set; }
+        [DispId(23)]
+        public virtual extern short FontID { get; set; }
+        [DispId(24)]
+        public virtual extern short Fonts { get; set; }
+        [DispId(25)]
+        public virtual extern enumOrientation Orientation { get; set; }
+        [DispId(26)]
+        public virtual extern bool Outline { get; set; }
+        [DispId(27)]
+        public virtual extern enumOutlineAlign OutlineAlign { get; set; }
+        [DispId(28)]
+        public virtual extern uint OutlineColor { get; set; }
+        [DispId(29)]
+        public virtual extern string OutlineTitle { get; set; }
+        [DispId(30)]
+        public virtual extern short OutlineWidth { get; set; }
+        [DispId(31)]
+        public virtual extern uint PointerColor { get; set; }
+        [DispId(32)]
+        public virtual extern bool PointerDigital { get; set; }
+        [DispId(33)]
+        public virtual extern bool PointerDigitalAttach { get; set; }
+        [DispId(34)]
+        public virtual extern uint PointerDigitalColor { get; set; }
+        [DispId(35)]
+        public virtual extern short PointerDigitalDecimals { get; set; }
+        [DispId(36)]
+        public virtual extern short PointerDigitalFontID { get; set; }
+        [DispId(37)]
+        public virtual extern double PointerDigitalY { get; set; }
+        [DispId(38)]
+        public virtual extern short PointerID { get; set; }
+        [DispId(39)]
+        public virtual extern double PointerInner { get; set; }
+        [DispId(40)]
+        public virtual extern double PointerOuter { get; set; }
+        [DispId(41)]
+        public virtual extern stdole.StdPicture PointerPicture { get; set; }
+        [DispId(42)]
+        public virtual extern short Pointers { get; set; }
+        [DispId(43)]
+        public virtual extern short PointerScaleID { get; set; }
+        [DispId(44)]
+        public virtual extern string PointerShape { get; set; }
+        [DispId(45)]
+        public virtual extern bool PointerSnap { get; set; }
+        [DispId(46)]
+        public virtual extern double PointerSnapIncrement { get; set; }
+        [DispId(47)]
+        public virtual extern double PointerStart { get; set; }
+        [DispId(48)]
+        public virtual extern double PointerStop { get; set; }
+        [DispId(49)]
+        public virtual extern enumPointerStyle PointerStyle { get; set; }
+        [DispId(50)]
+        public virtual extern enumPointerType PointerType { get; set; }
+        [DispId(51)]
+        public virtual extern double PointerValue { get; set; }
+        [DispId(52)]
+        public virtual extern double PointerWidth { get; set; }
+        [DispId(53)]
+        public virtual extern double PointerDigitalX { get; set; }
+        [DispId(54)]
+        public virtual extern enumScaleDirection ScaleDirection { get; set; }
+        [DispId(55)]
+        public virtual extern short ScaleID { get; set; }
+        [DispId(56)]
+        public virtual extern double ScaleMax { get; set; }
+        [DispId(57)]
+        public virtual extern double ScaleMin { get; set; }
+        [DispId(58)]
+        public virtual extern double ScalePositionStart { get; set; }
+        [DispId(59)]
+        public virtual extern double ScalePositionStop { get; set; }
+        [DispId(60)]
+        public virtual extern short Scales { get; set; }
+        [DispId(61)]
+        public virtual extern uint TicColor { get; set; }
+        [DispId(62)]
+        public virtual extern double TicDelta { get; set; }
+        [DispId(63)]
+        public virtual extern short TicFontID { get; set; }
+        [DispId(64)]
+        public virtual extern short TicID { get; set; }
+        [DispId(65)]
+        public virtual extern double TicInner { get; set; }
+        [DispId(66)]
+        public virtual extern bool TicLabelOn { get; set; }
+        [DispId(67)]
+        public virtual extern double TicLabelPosition { get; set; }
+        [DispId(68)]
+        public virtual extern double TicOuter { get; set; }
+        [DispId(69)]
+        public virtual extern short Tics { get; set; }
+        [DispId(70)]
+        public virtual extern short TicScaleID { get; set; }
+        [DispId(71)]
+        public virtual extern string TicShape { get; set; }
+        [DispId(72)]
+        public virtual extern double TicStart { get; set; }
+        [DispId(73)]
+        public virtual extern double TicStop { get; set; }
+        [DispId(74)]
+        public virtual extern enumTicStyle TicStyle { get; set; }
+        [DispId(75)]
+        public virtual extern double TicWidth { get; set; }
+        [DispId(76)]
+        public virtual extern bool AutoRedraw { get; set; }
+        [DispId(77)]
+        public virtual extern string FontName { get; set; }
+        [DispId(78)]
+        public virtual extern bool FontBold { get; set; }
+        [DispId(79)]
+        public virtual extern float FontSize { get; set; }
+        [DispId(80)]
+        public virtual extern bool FontItalic { get; set; }
+        [DispId(81)]
+        public virtual extern bool FontStrikethru { get; set; }
+        [DispId(82)]
+        public virtual extern bool FontUnderline { get; set; }
+        [DispId(83)]
+        public virtual extern enumMouseMode PointerMouseControl { get; set; }
+        [DispId(84)]
+        public virtual extern bool SingleBuffer { get; set; }
+        [DispId(85)]
+        public virtual extern short TicAutoCount { get; set; }
+        [DispId(86)]
+        public virtual extern short TicAutoSubCount { get; set; }
+        [DispId(87)]
+        public virtual extern bool TicAutoTic { get; set; }
+        [DispId(88)]
+        public virtual extern bool FocusOutline { get; set; }
+        [DispId(-515)]
+        public virtual extern int hWnd { get; set; }
+        [DispId(89)]
+        public virtual extern string Configuration { get; set; }
+        public virtual extern event _DLGaugeEvents_ChangeEventHandler Change;
+        public virtual extern event _DLGaugeEvents_SlideEventHandler Slide;
+        public virtual extern event _DLGaugeEvents_ClickEventHandler Click;
+        public virtual extern event _DLGaugeEvents_DblClickEventHandler DblClick;
+        public virtual extern event _DLGaugeEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DLGaugeEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DLGaugeEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DLGaugeEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _DLGaugeEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _DLGaugeEvents_MouseUpEventHandler MouseUp;
+    }
+
+    /// <summary>
+    /// The coclass interface a program declares: CoClass names LGaugeClass, and the events come
+    /// through _DLGaugeEvents_Event.
+    /// </summary>
+    [ComImport, Guid("A1158761-D290-11CF-BC8C-207402C10627"), CoClass(typeof(LGaugeClass))]
+    public interface LGauge : _DLGauge, _DLGaugeEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// The .NET events of the gauge. ComEventInterface hands each subscription to
+    /// _DLGaugeEvents_EventProvider, which connects a sink helper to the control's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_DLGaugeEvents), typeof(_DLGaugeEvents_EventProvider)), ComVisible(false)]
+    public interface _DLGaugeEvents_Event
+    {
+        event _DLGaugeEvents_ChangeEventHandler Change;
+        event _DLGaugeEvents_SlideEventHandler Slide;
+        event _DLGaugeEvents_ClickEventHandler Click;
+        event _DLGaugeEvents_DblClickEventHandler DblClick;
+        event _DLGaugeEvents_KeyDownEventHandler KeyDown;
+        event _DLGaugeEvents_KeyPressEventHandler KeyPress;
+        event _DLGaugeEvents_KeyUpEventHandler KeyUp;
+        event _DLGaugeEvents_MouseDownEventHandler MouseDown;
+        event _DLGaugeEvents_MouseMoveEventHandler MouseMove;
+        event _DLGaugeEvents_MouseUpEventHandler MouseUp;
     }
 
     /// <summary>
