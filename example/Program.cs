@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using AxLEDLibCtl;
 using AxLGAUGELib;
+using AxKNOBLib;
 using FslWinusb;
 using SimpleUSB;
 
@@ -24,6 +25,7 @@ class ExampleForm : Form
     private readonly SimpleUSB.SimpleUSB usb = new SimpleUSB.SimpleUSB();
     private readonly AxLED led = new AxLED();
     private readonly AxLGauge gauge = new AxLGauge();
+    private readonly AxKnob knob = new AxKnob();
 
     public ExampleForm()
     {
@@ -31,6 +33,8 @@ class ExampleForm : Form
         led.Change += (sender, e) => Console.WriteLine("LED Change: Value = " + led.Value);
         Controls.Add(gauge);
         gauge.Change += (sender, e) => Console.WriteLine("Linear gauge Change: PointerValue = " + gauge.PointerValue);
+        Controls.Add(knob);
+        knob.Turn += (sender, e) => Console.WriteLine("Knob Turn: KnobValue = " + knob.KnobValue);
 
         // The simulated device answers to its own interface GUID.
         usb.GUID = SimulatedDevice.InterfaceGuid;
@@ -58,6 +62,12 @@ class ExampleForm : Form
         gauge.ScaleMax = 100;
         gauge.PointerValue = 42.5;
         Console.WriteLine("Linear gauge: scale " + gauge.ScaleMin + " to " + gauge.ScaleMax + ", PointerValue = " + gauge.PointerValue);
+
+        knob.ScaleMinValue = 0;
+        knob.ScaleMaxValue = 10;
+        knob.KnobValue = 3;
+        knob.KnobValue = 8;
+        Console.WriteLine("Knob: scale " + knob.ScaleMinValue + " to " + knob.ScaleMaxValue + ", KnobValue = " + knob.KnobValue);
     }
 
     private void OnDeviceConnect()

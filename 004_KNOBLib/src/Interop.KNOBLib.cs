@@ -39,6 +39,360 @@ namespace KNOBLib
         [DispId(200)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         public virtual extern object GetClass();
+        
+        [DispId(1)]
+        public virtual extern uint AnnularColor { get; set; }
+        
+        [DispId(2)]
+        public virtual extern double AnnularInnerRadius { get; set; }
+        
+        [DispId(3)]
+        public virtual extern double AnnularOuterRadius { get; set; }
+        
+        [DispId(4)]
+        public virtual extern short Annulars { get; set; }
+        
+        [DispId(5)]
+        public virtual extern double AnnularStartValue { get; set; }
+        
+        [DispId(6)]
+        public virtual extern double AnnularStopValue { get; set; }
+        
+        [DispId(7)]
+        public virtual extern stdole.StdPicture BackPicture { get; set; }
+        
+        [DispId(-518)]
+        public virtual extern string Caption { get; set; }
+        
+        [DispId(8)]
+        public virtual extern uint CaptionColor { get; set; }
+        
+        [DispId(9)]
+        public virtual extern short CaptionFontID { get; set; }
+        
+        [DispId(10)]
+        public virtual extern short Captions { get; set; }
+        
+        [DispId(11)]
+        public virtual extern double CaptionX { get; set; }
+        
+        [DispId(12)]
+        public virtual extern double CaptionY { get; set; }
+        
+        [DispId(-512)]
+        public virtual extern stdole.StdFont Font { get; set; }
+        
+        [DispId(13)]
+        public virtual extern short Fonts { get; set; }
+        
+        [DispId(14)]
+        public virtual extern stdole.StdPicture KnobPicture { get; set; }
+        
+        [DispId(15)]
+        public virtual extern uint TicColor { get; set; }
+        
+        [DispId(16)]
+        public virtual extern short TicFontID { get; set; }
+        
+        [DispId(17)]
+        public virtual extern double TicInnerRadius { get; set; }
+        
+        [DispId(18)]
+        public virtual extern bool TicLabel { get; set; }
+        
+        [DispId(19)]
+        public virtual extern double TicLabelRadius { get; set; }
+        
+        [DispId(20)]
+        public virtual extern double TicOuterRadius { get; set; }
+        
+        [DispId(21)]
+        public virtual extern short Tics { get; set; }
+        
+        [DispId(22)]
+        public virtual extern double TicStartValue { get; set; }
+        
+        [DispId(23)]
+        public virtual extern double TicStopValue { get; set; }
+        
+        [DispId(24)]
+        public virtual extern double TicWidth { get; set; }
+        
+        [DispId(25)]
+        public virtual extern enumKnobTicStyle TicStyle { get; set; }
+        
+        [DispId(26)]
+        public virtual extern bool Digital { get; set; }
+        
+        [DispId(27)]
+        public virtual extern uint DigitalColor { get; set; }
+        
+        [DispId(28)]
+        public virtual extern short DigitalDecimals { get; set; }
+        
+        [DispId(29)]
+        public virtual extern short DigitalFontID { get; set; }
+        
+        [DispId(30)]
+        public virtual extern double DigitalX { get; set; }
+        
+        [DispId(31)]
+        public virtual extern double DigitalY { get; set; }
+        
+        [DispId(32)]
+        public virtual extern uint KnobColor { get; set; }
+        
+        [DispId(33)]
+        public virtual extern bool KnobMultiTurn { get; set; }
+        
+        [DispId(34)]
+        public virtual extern double KnobMultiTurnValue { get; set; }
+        
+        [DispId(35)]
+        public virtual extern double KnobRadius { get; set; }
+        
+        [DispId(36)]
+        public virtual extern bool KnobSnap { get; set; }
+        
+        [DispId(37)]
+        public virtual extern double KnobSnapIncrement { get; set; }
+        
+        [DispId(38)]
+        public virtual extern enumKnobStyle KnobStyle { get; set; }
+        
+        [DispId(39)]
+        public virtual extern string KnobUserDefined { get; set; }
+        
+        [DispId(40)]
+        public virtual extern double KnobValue { get; set; }
+        
+        [DispId(41)]
+        public virtual extern uint MarkColor { get; set; }
+        
+        [DispId(42)]
+        public virtual extern double MarkInnerRadius { get; set; }
+        
+        [DispId(43)]
+        public virtual extern double MarkOuterRadius { get; set; }
+        
+        [DispId(44)]
+        public virtual extern enumMarkStyle MarkStyle { get; set; }
+        
+        [DispId(45)]
+        public virtual extern string MarkUserDefined { get; set; }
+        
+        [DispId(46)]
+        public virtual extern double MarkWidth { get; set; }
+        
+        [DispId(47)]
+        public virtual extern enumScaleDirection ScaleDirection { get; set; }
+        
+        [DispId(48)]
+        public virtual extern double ScaleMaxValue { get; set; }
+        
+        [DispId(49)]
+        public virtual extern double ScaleMinValue { get; set; }
+        
+        [DispId(50)]
+        public virtual extern double ScaleOriginX { get; set; }
+        
+        [DispId(51)]
+        public virtual extern double ScaleOriginY { get; set; }
+        
+        [DispId(52)]
+        public virtual extern double ScaleStartAngle { get; set; }
+        
+        [DispId(53)]
+        public virtual extern double ScaleStopAngle { get; set; }
+        
+        [DispId(54)]
+        public virtual extern stdole.StdPicture MarkPicture { get; set; }
+        
+        [DispId(0)]
+        public virtual extern double _KnobValue { get; set; }
+        
+        [DispId(55)]
+        public virtual extern bool TicAttached { get; set; }
+        
+        [DispId(56)]
+        public virtual extern bool AnnularAttached { get; set; }
+        
+        [DispId(57)]
+        public virtual extern bool TicLabelRotated { get; set; }
+        
+        [DispId(58)]
+        public virtual extern enumBevelStyle BevelInner { get; set; }
+        
+        [DispId(59)]
+        public virtual extern enumBevelStyle BevelOuter { get; set; }
+        
+        [DispId(60)]
+        public virtual extern short BevelWidth { get; set; }
+        
+        [DispId(61)]
+        public virtual extern short BorderWidth { get; set; }
+        
+        [DispId(62)]
+        public virtual extern double FrameBottom { get; set; }
+        
+        [DispId(63)]
+        public virtual extern uint FrameColor { get; set; }
+        
+        [DispId(64)]
+        public virtual extern double FrameLeft { get; set; }
+        
+        [DispId(65)]
+        public virtual extern stdole.StdPicture FramePicture { get; set; }
+        
+        [DispId(66)]
+        public virtual extern double FrameRight { get; set; }
+        
+        [DispId(67)]
+        public virtual extern string FrameShape { get; set; }
+        
+        [DispId(68)]
+        public virtual extern enumFrameStyle FrameStyle { get; set; }
+        
+        [DispId(69)]
+        public virtual extern double FrameTop { get; set; }
+        
+        [DispId(70)]
+        public virtual extern bool Outline { get; set; }
+        
+        [DispId(71)]
+        public virtual extern uint OutlineColor { get; set; }
+        
+        [DispId(72)]
+        public virtual extern string OutlineTitle { get; set; }
+        
+        [DispId(73)]
+        public virtual extern short OutlineWidth { get; set; }
+        
+        [DispId(74)]
+        public virtual extern enumAlignStyle OutlineAlign { get; set; }
+        
+        [DispId(75)]
+        public virtual extern short AnnularID { get; set; }
+        
+        [DispId(-501)]
+        public virtual extern uint BackColor { get; set; }
+        
+        [DispId(76)]
+        public virtual extern short CaptionID { get; set; }
+        
+        [DispId(77)]
+        public virtual extern short FontID { get; set; }
+        
+        [DispId(78)]
+        public virtual extern short TicID { get; set; }
+        
+        [DispId(79)]
+        public virtual extern enumBufferStyle CaptionFlag { get; set; }
+        
+        [DispId(80)]
+        public virtual extern bool AutoRedraw { get; set; }
+        
+        [DispId(81)]
+        public virtual extern string FontName { get; set; }
+        
+        [DispId(82)]
+        public virtual extern float FontSize { get; set; }
+        
+        [DispId(83)]
+        public virtual extern bool FontItalic { get; set; }
+        
+        [DispId(84)]
+        public virtual extern bool FontStrikethru { get; set; }
+        
+        [DispId(85)]
+        public virtual extern bool FontUnderline { get; set; }
+        
+        [DispId(86)]
+        public virtual extern bool FontBold { get; set; }
+        
+        [DispId(87)]
+        public virtual extern double TicDelta { get; set; }
+        
+        [DispId(88)]
+        public virtual extern enumMouseMode MouseControl { get; set; }
+        
+        [DispId(89)]
+        public virtual extern bool SingleBuffer { get; set; }
+        
+        [DispId(90)]
+        public virtual extern bool TicAutoTic { get; set; }
+        
+        [DispId(91)]
+        public virtual extern short TicAutoCount { get; set; }
+        
+        [DispId(92)]
+        public virtual extern short TicAutoSubCount { get; set; }
+        
+        [DispId(93)]
+        public virtual extern bool FocusOutline { get; set; }
+        
+        [DispId(-515)]
+        public virtual extern int hWnd { get; set; }
+        
+        [DispId(-514)]
+        public virtual extern bool Enabled { get; set; }
+        
+        [DispId(94)]
+        public virtual extern string Configuration { get; set; }
+        
+        public virtual extern event _DKnobEvents_TurnEventHandler Turn;
+        
+        public virtual extern event _DKnobEvents_ClickEventHandler Click;
+        
+        public virtual extern event _DKnobEvents_DblClickEventHandler DblClick;
+        
+        public virtual extern event _DKnobEvents_KeyDownEventHandler KeyDown;
+        
+        public virtual extern event _DKnobEvents_KeyPressEventHandler KeyPress;
+        
+        public virtual extern event _DKnobEvents_KeyUpEventHandler KeyUp;
+        
+        public virtual extern event _DKnobEvents_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event _DKnobEvents_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event _DKnobEvents_MouseUpEventHandler MouseUp;
+    }
+
+    /// <summary>
+    /// The coclass interface a program declares: CoClass names KnobClass, and the events come
+    /// through _DKnobEvents_Event.
+    /// </summary>
+    [ComImport()]
+    [Guid("ab12e981-707d-11cf-bc8b-207402c10627")]
+    [CoClass(typeof(KnobClass))]
+    public interface Knob : _DKnob, _DKnobEvents_Event {
+    }
+
+    /// <summary>
+    /// The .NET events of the knob. ComEventInterface hands each subscription to
+    /// _DKnobEvents_EventProvider, which connects a sink helper to the control's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_DKnobEvents), typeof(_DKnobEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _DKnobEvents_Event {
+        event _DKnobEvents_TurnEventHandler Turn;
+        
+        event _DKnobEvents_ClickEventHandler Click;
+        
+        event _DKnobEvents_DblClickEventHandler DblClick;
+        
+        event _DKnobEvents_KeyDownEventHandler KeyDown;
+        
+        event _DKnobEvents_KeyPressEventHandler KeyPress;
+        
+        event _DKnobEvents_KeyUpEventHandler KeyUp;
+        
+        event _DKnobEvents_MouseDownEventHandler MouseDown;
+        
+        event _DKnobEvents_MouseMoveEventHandler MouseMove;
+        
+        event _DKnobEvents_MouseUpEventHandler MouseUp;
     }
 
     [ComImport()]
@@ -69,6 +423,306 @@ namespace KNOBLib
         [DispId(200)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         object GetClass();
+        
+        [DispId(1)]
+        uint AnnularColor { get; set; }
+        
+        [DispId(2)]
+        double AnnularInnerRadius { get; set; }
+        
+        [DispId(3)]
+        double AnnularOuterRadius { get; set; }
+        
+        [DispId(4)]
+        short Annulars { get; set; }
+        
+        [DispId(5)]
+        double AnnularStartValue { get; set; }
+        
+        [DispId(6)]
+        double AnnularStopValue { get; set; }
+        
+        [DispId(7)]
+        stdole.StdPicture BackPicture { get; set; }
+        
+        [DispId(-518)]
+        string Caption { get; set; }
+        
+        [DispId(8)]
+        uint CaptionColor { get; set; }
+        
+        [DispId(9)]
+        short CaptionFontID { get; set; }
+        
+        [DispId(10)]
+        short Captions { get; set; }
+        
+        [DispId(11)]
+        double CaptionX { get; set; }
+        
+        [DispId(12)]
+        double CaptionY { get; set; }
+        
+        [DispId(-512)]
+        stdole.StdFont Font { get; set; }
+        
+        [DispId(13)]
+        short Fonts { get; set; }
+        
+        [DispId(14)]
+        stdole.StdPicture KnobPicture { get; set; }
+        
+        [DispId(15)]
+        uint TicColor { get; set; }
+        
+        [DispId(16)]
+        short TicFontID { get; set; }
+        
+        [DispId(17)]
+        double TicInnerRadius { get; set; }
+        
+        [DispId(18)]
+        bool TicLabel { get; set; }
+        
+        [DispId(19)]
+        double TicLabelRadius { get; set; }
+        
+        [DispId(20)]
+        double TicOuterRadius { get; set; }
+        
+        [DispId(21)]
+        short Tics { get; set; }
+        
+        [DispId(22)]
+        double TicStartValue { get; set; }
+        
+        [DispId(23)]
+        double TicStopValue { get; set; }
+        
+        [DispId(24)]
+        double TicWidth { get; set; }
+        
+        [DispId(25)]
+        enumKnobTicStyle TicStyle { get; set; }
+        
+        [DispId(26)]
+        bool Digital { get; set; }
+        
+        [DispId(27)]
+        uint DigitalColor { get; set; }
+        
+        [DispId(28)]
+        short DigitalDecimals { get; set; }
+        
+        [DispId(29)]
+        short DigitalFontID { get; set; }
+        
+        [DispId(30)]
+        double DigitalX { get; set; }
+        
+        [DispId(31)]
+        double DigitalY { get; set; }
+        
+        [DispId(32)]
+        uint KnobColor { get; set; }
+        
+        [DispId(33)]
+        bool KnobMultiTurn { get; set; }
+        
+        [DispId(34)]
+        double KnobMultiTurnValue { get; set; }
+        
+        [DispId(35)]
+        double KnobRadius { get; set; }
+        
+        [DispId(36)]
+        bool KnobSnap { get; set; }
+        
+        [DispId(37)]
+        double KnobSnapIncrement { get; set; }
+        
+        [DispId(38)]
+        enumKnobStyle KnobStyle { get; set; }
+        
+        [DispId(39)]
+        string KnobUserDefined { get; set; }
+        
+        [DispId(40)]
+        double KnobValue { get; set; }
+        
+        [DispId(41)]
+        uint MarkColor { get; set; }
+        
+        [DispId(42)]
+        double MarkInnerRadius { get; set; }
+        
+        [DispId(43)]
+        double MarkOuterRadius { get; set; }
+        
+        [DispId(44)]
+        enumMarkStyle MarkStyle { get; set; }
+        
+        [DispId(45)]
+        string MarkUserDefined { get; set; }
+        
+        [DispId(46)]
+        double MarkWidth { get; set; }
+        
+        [DispId(47)]
+        enumScaleDirection ScaleDirection { get; set; }
+        
+        [DispId(48)]
+        double ScaleMaxValue { get; set; }
+        
+        [DispId(49)]
+        double ScaleMinValue { get; set; }
+        
+        [DispId(50)]
+        double ScaleOriginX { get; set; }
+        
+        [DispId(51)]
+        double ScaleOriginY { get; set; }
+        
+        [DispId(52)]
+        double ScaleStartAngle { get; set; }
+        
+        [DispId(53)]
+        double ScaleStopAngle { get; set; }
+        
+        [DispId(54)]
+        stdole.StdPicture MarkPicture { get; set; }
+        
+        [DispId(0)]
+        double _KnobValue { get; set; }
+        
+        [DispId(55)]
+        bool TicAttached { get; set; }
+        
+        [DispId(56)]
+        bool AnnularAttached { get; set; }
+        
+        [DispId(57)]
+        bool TicLabelRotated { get; set; }
+        
+        [DispId(58)]
+        enumBevelStyle BevelInner { get; set; }
+        
+        [DispId(59)]
+        enumBevelStyle BevelOuter { get; set; }
+        
+        [DispId(60)]
+        short BevelWidth { get; set; }
+        
+        [DispId(61)]
+        short BorderWidth { get; set; }
+        
+        [DispId(62)]
+        double FrameBottom { get; set; }
+        
+        [DispId(63)]
+        uint FrameColor { get; set; }
+        
+        [DispId(64)]
+        double FrameLeft { get; set; }
+        
+        [DispId(65)]
+        stdole.StdPicture FramePicture { get; set; }
+        
+        [DispId(66)]
+        double FrameRight { get; set; }
+        
+        [DispId(67)]
+        string FrameShape { get; set; }
+        
+        [DispId(68)]
+        enumFrameStyle FrameStyle { get; set; }
+        
+        [DispId(69)]
+        double FrameTop { get; set; }
+        
+        [DispId(70)]
+        bool Outline { get; set; }
+        
+        [DispId(71)]
+        uint OutlineColor { get; set; }
+        
+        [DispId(72)]
+        string OutlineTitle { get; set; }
+        
+        [DispId(73)]
+        short OutlineWidth { get; set; }
+        
+        [DispId(74)]
+        enumAlignStyle OutlineAlign { get; set; }
+        
+        [DispId(75)]
+        short AnnularID { get; set; }
+        
+        [DispId(-501)]
+        uint BackColor { get; set; }
+        
+        [DispId(76)]
+        short CaptionID { get; set; }
+        
+        [DispId(77)]
+        short FontID { get; set; }
+        
+        [DispId(78)]
+        short TicID { get; set; }
+        
+        [DispId(79)]
+        enumBufferStyle CaptionFlag { get; set; }
+        
+        [DispId(80)]
+        bool AutoRedraw { get; set; }
+        
+        [DispId(81)]
+        string FontName { get; set; }
+        
+        [DispId(82)]
+        float FontSize { get; set; }
+        
+        [DispId(83)]
+        bool FontItalic { get; set; }
+        
+        [DispId(84)]
+        bool FontStrikethru { get; set; }
+        
+        [DispId(85)]
+        bool FontUnderline { get; set; }
+        
+        [DispId(86)]
+        bool FontBold { get; set; }
+        
+        [DispId(87)]
+        double TicDelta { get; set; }
+        
+        [DispId(88)]
+        enumMouseMode MouseControl { get; set; }
+        
+        [DispId(89)]
+        bool SingleBuffer { get; set; }
+        
+        [DispId(90)]
+        bool TicAutoTic { get; set; }
+        
+        [DispId(91)]
+        short TicAutoCount { get; set; }
+        
+        [DispId(92)]
+        short TicAutoSubCount { get; set; }
+        
+        [DispId(93)]
+        bool FocusOutline { get; set; }
+        
+        [DispId(-515)]
+        int hWnd { get; set; }
+        
+        [DispId(-514)]
+        bool Enabled { get; set; }
+        
+        [DispId(94)]
+        string Configuration { get; set; }
     }
 
     [ComImport()]
