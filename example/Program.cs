@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using AxLEDLibCtl;
 using AxLGAUGELib;
 using AxKNOBLib;
+using AxSELECTORLib;
 using FslWinusb;
 using SimpleUSB;
 
@@ -26,6 +27,7 @@ class ExampleForm : Form
     private readonly AxLED led = new AxLED();
     private readonly AxLGauge gauge = new AxLGauge();
     private readonly AxKnob knob = new AxKnob();
+    private readonly AxSelector selector = new AxSelector();
 
     public ExampleForm()
     {
@@ -35,6 +37,8 @@ class ExampleForm : Form
         gauge.Change += (sender, e) => Console.WriteLine("Linear gauge Change: PointerValue = " + gauge.PointerValue);
         Controls.Add(knob);
         knob.Turn += (sender, e) => Console.WriteLine("Knob Turn: KnobValue = " + knob.KnobValue);
+        Controls.Add(selector);
+        selector.Change += (sender, e) => Console.WriteLine("Selector Change: Value = " + selector.Value);
 
         // The simulated device answers to its own interface GUID.
         usb.GUID = SimulatedDevice.InterfaceGuid;
@@ -68,6 +72,10 @@ class ExampleForm : Form
         knob.KnobValue = 3;
         knob.KnobValue = 8;
         Console.WriteLine("Knob: scale " + knob.ScaleMinValue + " to " + knob.ScaleMaxValue + ", KnobValue = " + knob.KnobValue);
+
+        selector.Selections = 5;
+        selector.Value = 2;
+        Console.WriteLine("Selector: Selections = " + selector.Selections + ", Value = " + selector.Value);
     }
 
     private void OnDeviceConnect()

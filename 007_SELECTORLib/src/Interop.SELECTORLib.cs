@@ -38,6 +38,208 @@ namespace SELECTORLib
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetClass();
+        [global::System.Runtime.InteropServices.DispId(1)]
+        public virtual extern stdole.StdPicture BackPicture { get; set; }
+        [global::System.Runtime.InteropServices.DispId(-518)]
+        public virtual extern string Caption { get; set; }
+        [global::System.Runtime.InteropServices.DispId(2)]
+        public virtual extern uint CaptionColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(3)]
+        public virtual extern short CaptionFontID { get; set; }
+        [global::System.Runtime.InteropServices.DispId(4)]
+        public virtual extern short Captions { get; set; }
+        [global::System.Runtime.InteropServices.DispId(5)]
+        public virtual extern double CaptionX { get; set; }
+        [global::System.Runtime.InteropServices.DispId(6)]
+        public virtual extern double CaptionY { get; set; }
+        [global::System.Runtime.InteropServices.DispId(-514)]
+        public virtual extern bool Enabled { get; set; }
+        [global::System.Runtime.InteropServices.DispId(-512)]
+        public virtual extern stdole.StdFont Font { get; set; }
+        [global::System.Runtime.InteropServices.DispId(7)]
+        public virtual extern short Fonts { get; set; }
+        [global::System.Runtime.InteropServices.DispId(8)]
+        public virtual extern uint KnobColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(9)]
+        public virtual extern double KnobOriginX { get; set; }
+        [global::System.Runtime.InteropServices.DispId(10)]
+        public virtual extern double KnobOriginY { get; set; }
+        [global::System.Runtime.InteropServices.DispId(11)]
+        public virtual extern double KnobRadius { get; set; }
+        [global::System.Runtime.InteropServices.DispId(12)]
+        public virtual extern enumKnobStyle KnobStyle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(13)]
+        public virtual extern string KnobUserDefined { get; set; }
+        [global::System.Runtime.InteropServices.DispId(14)]
+        public virtual extern uint MarkColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(15)]
+        public virtual extern double MarkInnerRadius { get; set; }
+        [global::System.Runtime.InteropServices.DispId(16)]
+        public virtual extern double MarkOuterRadius { get; set; }
+        [global::System.Runtime.InteropServices.DispId(17)]
+        public virtual extern enumMarkStyle MarkStyle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(18)]
+        public virtual extern string MarkUserDefined { get; set; }
+        [global::System.Runtime.InteropServices.DispId(19)]
+        public virtual extern double MarkWidth { get; set; }
+        [global::System.Runtime.InteropServices.DispId(20)]
+        public virtual extern enumAlignType SelectionAlign { get; set; }
+        [global::System.Runtime.InteropServices.DispId(21)]
+        public virtual extern double SelectionAngle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(22)]
+        public virtual extern string SelectionCaption { get; set; }
+        [global::System.Runtime.InteropServices.DispId(23)]
+        public virtual extern uint SelectionColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(24)]
+        public virtual extern short SelectionFontID { get; set; }
+        [global::System.Runtime.InteropServices.DispId(25)]
+        public virtual extern double SelectionOffsetX { get; set; }
+        [global::System.Runtime.InteropServices.DispId(26)]
+        public virtual extern double SelectionOffsetY { get; set; }
+        [global::System.Runtime.InteropServices.DispId(27)]
+        public virtual extern double SelectionRadius { get; set; }
+        [global::System.Runtime.InteropServices.DispId(28)]
+        public virtual extern short Selections { get; set; }
+        [global::System.Runtime.InteropServices.DispId(29)]
+        public virtual extern short Value { get; set; }
+        [global::System.Runtime.InteropServices.DispId(0)]
+        public virtual extern short _Value { get; set; }
+        [global::System.Runtime.InteropServices.DispId(30)]
+        public virtual extern stdole.StdPicture KnobPicture { get; set; }
+        [global::System.Runtime.InteropServices.DispId(31)]
+        public virtual extern enumBevelStyle BevelInner { get; set; }
+        [global::System.Runtime.InteropServices.DispId(32)]
+        public virtual extern enumBevelStyle BevelOuter { get; set; }
+        [global::System.Runtime.InteropServices.DispId(33)]
+        public virtual extern short BevelWidth { get; set; }
+        [global::System.Runtime.InteropServices.DispId(34)]
+        public virtual extern short BorderWidth { get; set; }
+        [global::System.Runtime.InteropServices.DispId(35)]
+        public virtual extern double FrameBottom { get; set; }
+        [global::System.Runtime.InteropServices.DispId(36)]
+        public virtual extern uint FrameColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(37)]
+        public virtual extern double FrameLeft { get; set; }
+        [global::System.Runtime.InteropServices.DispId(38)]
+        public virtual extern stdole.StdPicture FramePicture { get; set; }
+        [global::System.Runtime.InteropServices.DispId(39)]
+        public virtual extern string FrameShape { get; set; }
+        [global::System.Runtime.InteropServices.DispId(40)]
+        public virtual extern enumFrameStyle FrameStyle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(41)]
+        public virtual extern double FrameTop { get; set; }
+        [global::System.Runtime.InteropServices.DispId(42)]
+        public virtual extern bool Outline { get; set; }
+        [global::System.Runtime.InteropServices.DispId(43)]
+        public virtual extern enumAlignType OutlineAlign { get; set; }
+        [global::System.Runtime.InteropServices.DispId(44)]
+        public virtual extern uint OutlineColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(45)]
+        public virtual extern string OutlineTitle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(46)]
+        public virtual extern short OutlineWidth { get; set; }
+        [global::System.Runtime.InteropServices.DispId(47)]
+        public virtual extern double FrameRight { get; set; }
+        [global::System.Runtime.InteropServices.DispId(48)]
+        public virtual extern double AutoOffsetDistance { get; set; }
+        [global::System.Runtime.InteropServices.DispId(49)]
+        public virtual extern enumOffsetStyle AutoOffsetStyle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(50)]
+        public virtual extern double AutoRadius { get; set; }
+        [global::System.Runtime.InteropServices.DispId(51)]
+        public virtual extern double AutoStartAngle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(52)]
+        public virtual extern double AutoStopAngle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(-501)]
+        public virtual extern uint BackColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(53)]
+        public virtual extern short CaptionID { get; set; }
+        [global::System.Runtime.InteropServices.DispId(54)]
+        public virtual extern short FontID { get; set; }
+        [global::System.Runtime.InteropServices.DispId(55)]
+        public virtual extern uint HighlightColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(56)]
+        public virtual extern bool LineDisplay { get; set; }
+        [global::System.Runtime.InteropServices.DispId(57)]
+        public virtual extern double LineInnerRadius { get; set; }
+        [global::System.Runtime.InteropServices.DispId(58)]
+        public virtual extern short LineThickness { get; set; }
+        [global::System.Runtime.InteropServices.DispId(59)]
+        public virtual extern short SelectionID { get; set; }
+        [global::System.Runtime.InteropServices.DispId(60)]
+        public virtual extern bool AutoAlign { get; set; }
+        [global::System.Runtime.InteropServices.DispId(61)]
+        public virtual extern bool AutoAngle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(62)]
+        public virtual extern bool AutoAngleConfine { get; set; }
+        [global::System.Runtime.InteropServices.DispId(63)]
+        public virtual extern bool AutoOffset { get; set; }
+        [global::System.Runtime.InteropServices.DispId(64)]
+        public virtual extern bool Highlight { get; set; }
+        [global::System.Runtime.InteropServices.DispId(65)]
+        public virtual extern stdole.StdPicture MarkPicture { get; set; }
+        [global::System.Runtime.InteropServices.DispId(66)]
+        public virtual extern enumBufferStyle CaptionFlag { get; set; }
+        [global::System.Runtime.InteropServices.DispId(67)]
+        public virtual extern string FontName { get; set; }
+        [global::System.Runtime.InteropServices.DispId(68)]
+        public virtual extern float FontSize { get; set; }
+        [global::System.Runtime.InteropServices.DispId(69)]
+        public virtual extern bool FontBold { get; set; }
+        [global::System.Runtime.InteropServices.DispId(70)]
+        public virtual extern bool FontItalic { get; set; }
+        [global::System.Runtime.InteropServices.DispId(71)]
+        public virtual extern bool FontUnderline { get; set; }
+        [global::System.Runtime.InteropServices.DispId(72)]
+        public virtual extern bool FontStrikethru { get; set; }
+        [global::System.Runtime.InteropServices.DispId(73)]
+        public virtual extern enumMouseMode MouseControl { get; set; }
+        [global::System.Runtime.InteropServices.DispId(74)]
+        public virtual extern bool SingleBuffer { get; set; }
+        [global::System.Runtime.InteropServices.DispId(75)]
+        public virtual extern bool FocusOutline { get; set; }
+        [global::System.Runtime.InteropServices.DispId(-515)]
+        public virtual extern int hWnd { get; set; }
+        [global::System.Runtime.InteropServices.DispId(76)]
+        public virtual extern string Configuration { get; set; }
+        public virtual extern event _DSelectorEvents_ClickEventHandler Click;
+        public virtual extern event _DSelectorEvents_DblClickEventHandler DblClick;
+        public virtual extern event _DSelectorEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DSelectorEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DSelectorEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DSelectorEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _DSelectorEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _DSelectorEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event _DSelectorEvents_ChangeEventHandler Change;
+    }
+    /// <summary>
+    /// The coclass interface a program declares: CoClass names SelectorClass, and the events come
+    /// through _DSelectorEvents_Event.
+    /// </summary>
+    [global::System.Runtime.InteropServices.Guid("B9617401-76BA-11CF-BC8B-207402C10627")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(SelectorClass))]
+    [global::System.Runtime.InteropServices.ComImport()]
+    public interface Selector : _DSelector, _DSelectorEvents_Event
+    {
+    }
+    /// <summary>
+    /// The .NET events of the selector. ComEventInterface hands each subscription to
+    /// _DSelectorEvents_EventProvider, which connects a sink helper to the control's connection
+    /// point.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(_DSelectorEvents), typeof(_DSelectorEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    public interface _DSelectorEvents_Event
+    {
+        event _DSelectorEvents_ClickEventHandler Click;
+        event _DSelectorEvents_DblClickEventHandler DblClick;
+        event _DSelectorEvents_KeyDownEventHandler KeyDown;
+        event _DSelectorEvents_KeyPressEventHandler KeyPress;
+        event _DSelectorEvents_KeyUpEventHandler KeyUp;
+        event _DSelectorEvents_MouseDownEventHandler MouseDown;
+        event _DSelectorEvents_MouseMoveEventHandler MouseMove;
+        event _DSelectorEvents_MouseUpEventHandler MouseUp;
+        event _DSelectorEvents_ChangeEventHandler Change;
     }
     /// <summary>
     /// Pure dispinterface (InterfaceType 2 = IDispatch only, type flags 4096 | 16 = dispatchable
@@ -68,6 +270,170 @@ namespace SELECTORLib
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.PreserveSig]
         void ShowPropertyPage();
+        [global::System.Runtime.InteropServices.DispId(1)]
+        stdole.StdPicture BackPicture { get; set; }
+        [global::System.Runtime.InteropServices.DispId(-518)]
+        string Caption { get; set; }
+        [global::System.Runtime.InteropServices.DispId(2)]
+        uint CaptionColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(3)]
+        short CaptionFontID { get; set; }
+        [global::System.Runtime.InteropServices.DispId(4)]
+        short Captions { get; set; }
+        [global::System.Runtime.InteropServices.DispId(5)]
+        double CaptionX { get; set; }
+        [global::System.Runtime.InteropServices.DispId(6)]
+        double CaptionY { get; set; }
+        [global::System.Runtime.InteropServices.DispId(-514)]
+        bool Enabled { get; set; }
+        [global::System.Runtime.InteropServices.DispId(-512)]
+        stdole.StdFont Font { get; set; }
+        [global::System.Runtime.InteropServices.DispId(7)]
+        short Fonts { get; set; }
+        [global::System.Runtime.InteropServices.DispId(8)]
+        uint KnobColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(9)]
+        double KnobOriginX { get; set; }
+        [global::System.Runtime.InteropServices.DispId(10)]
+        double KnobOriginY { get; set; }
+        [global::System.Runtime.InteropServices.DispId(11)]
+        double KnobRadius { get; set; }
+        [global::System.Runtime.InteropServices.DispId(12)]
+        enumKnobStyle KnobStyle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(13)]
+        string KnobUserDefined { get; set; }
+        [global::System.Runtime.InteropServices.DispId(14)]
+        uint MarkColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(15)]
+        double MarkInnerRadius { get; set; }
+        [global::System.Runtime.InteropServices.DispId(16)]
+        double MarkOuterRadius { get; set; }
+        [global::System.Runtime.InteropServices.DispId(17)]
+        enumMarkStyle MarkStyle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(18)]
+        string MarkUserDefined { get; set; }
+        [global::System.Runtime.InteropServices.DispId(19)]
+        double MarkWidth { get; set; }
+        [global::System.Runtime.InteropServices.DispId(20)]
+        enumAlignType SelectionAlign { get; set; }
+        [global::System.Runtime.InteropServices.DispId(21)]
+        double SelectionAngle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(22)]
+        string SelectionCaption { get; set; }
+        [global::System.Runtime.InteropServices.DispId(23)]
+        uint SelectionColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(24)]
+        short SelectionFontID { get; set; }
+        [global::System.Runtime.InteropServices.DispId(25)]
+        double SelectionOffsetX { get; set; }
+        [global::System.Runtime.InteropServices.DispId(26)]
+        double SelectionOffsetY { get; set; }
+        [global::System.Runtime.InteropServices.DispId(27)]
+        double SelectionRadius { get; set; }
+        [global::System.Runtime.InteropServices.DispId(28)]
+        short Selections { get; set; }
+        [global::System.Runtime.InteropServices.DispId(29)]
+        short Value { get; set; }
+        [global::System.Runtime.InteropServices.DispId(0)]
+        short _Value { get; set; }
+        [global::System.Runtime.InteropServices.DispId(30)]
+        stdole.StdPicture KnobPicture { get; set; }
+        [global::System.Runtime.InteropServices.DispId(31)]
+        enumBevelStyle BevelInner { get; set; }
+        [global::System.Runtime.InteropServices.DispId(32)]
+        enumBevelStyle BevelOuter { get; set; }
+        [global::System.Runtime.InteropServices.DispId(33)]
+        short BevelWidth { get; set; }
+        [global::System.Runtime.InteropServices.DispId(34)]
+        short BorderWidth { get; set; }
+        [global::System.Runtime.InteropServices.DispId(35)]
+        double FrameBottom { get; set; }
+        [global::System.Runtime.InteropServices.DispId(36)]
+        uint FrameColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(37)]
+        double FrameLeft { get; set; }
+        [global::System.Runtime.InteropServices.DispId(38)]
+        stdole.StdPicture FramePicture { get; set; }
+        [global::System.Runtime.InteropServices.DispId(39)]
+        string FrameShape { get; set; }
+        [global::System.Runtime.InteropServices.DispId(40)]
+        enumFrameStyle FrameStyle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(41)]
+        double FrameTop { get; set; }
+        [global::System.Runtime.InteropServices.DispId(42)]
+        bool Outline { get; set; }
+        [global::System.Runtime.InteropServices.DispId(43)]
+        enumAlignType OutlineAlign { get; set; }
+        [global::System.Runtime.InteropServices.DispId(44)]
+        uint OutlineColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(45)]
+        string OutlineTitle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(46)]
+        short OutlineWidth { get; set; }
+        [global::System.Runtime.InteropServices.DispId(47)]
+        double FrameRight { get; set; }
+        [global::System.Runtime.InteropServices.DispId(48)]
+        double AutoOffsetDistance { get; set; }
+        [global::System.Runtime.InteropServices.DispId(49)]
+        enumOffsetStyle AutoOffsetStyle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(50)]
+        double AutoRadius { get; set; }
+        [global::System.Runtime.InteropServices.DispId(51)]
+        double AutoStartAngle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(52)]
+        double AutoStopAngle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(-501)]
+        uint BackColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(53)]
+        short CaptionID { get; set; }
+        [global::System.Runtime.InteropServices.DispId(54)]
+        short FontID { get; set; }
+        [global::System.Runtime.InteropServices.DispId(55)]
+        uint HighlightColor { get; set; }
+        [global::System.Runtime.InteropServices.DispId(56)]
+        bool LineDisplay { get; set; }
+        [global::System.Runtime.InteropServices.DispId(57)]
+        double LineInnerRadius { get; set; }
+        [global::System.Runtime.InteropServices.DispId(58)]
+        short LineThickness { get; set; }
+        [global::System.Runtime.InteropServices.DispId(59)]
+        short SelectionID { get; set; }
+        [global::System.Runtime.InteropServices.DispId(60)]
+        bool AutoAlign { get; set; }
+        [global::System.Runtime.InteropServices.DispId(61)]
+        bool AutoAngle { get; set; }
+        [global::System.Runtime.InteropServices.DispId(62)]
+        bool AutoAngleConfine { get; set; }
+        [global::System.Runtime.InteropServices.DispId(63)]
+        bool AutoOffset { get; set; }
+        [global::System.Runtime.InteropServices.DispId(64)]
+        bool Highlight { get; set; }
+        [global::System.Runtime.InteropServices.DispId(65)]
+        stdole.StdPicture MarkPicture { get; set; }
+        [global::System.Runtime.InteropServices.DispId(66)]
+        enumBufferStyle CaptionFlag { get; set; }
+        [global::System.Runtime.InteropServices.DispId(67)]
+        string FontName { get; set; }
+        [global::System.Runtime.InteropServices.DispId(68)]
+        float FontSize { get; set; }
+        [global::System.Runtime.InteropServices.DispId(69)]
+        bool FontBold { get; set; }
+        [global::System.Runtime.InteropServices.DispId(70)]
+        bool FontItalic { get; set; }
+        [global::System.Runtime.InteropServices.DispId(71)]
+        bool FontUnderline { get; set; }
+        [global::System.Runtime.InteropServices.DispId(72)]
+        bool FontStrikethru { get; set; }
+        [global::System.Runtime.InteropServices.DispId(73)]
+        enumMouseMode MouseControl { get; set; }
+        [global::System.Runtime.InteropServices.DispId(74)]
+        bool SingleBuffer { get; set; }
+        [global::System.Runtime.InteropServices.DispId(75)]
+        bool FocusOutline { get; set; }
+        [global::System.Runtime.InteropServices.DispId(-515)]
+        int hWnd { get; set; }
+        [global::System.Runtime.InteropServices.DispId(76)]
+        string Configuration { get; set; }
     }
     /// <summary>
     /// Outgoing event dispinterface. The control calls these members on each advised sink by
