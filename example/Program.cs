@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using ActiveXStandIns;
 using AxLEDLibCtl;
 using AxLGAUGELib;
 using AxKNOBLib;
@@ -51,6 +52,7 @@ class ExampleForm : Form
         Shown += (sender, e) =>
         {
             SetControls();
+            CreateComControls();
             usb.OpenConnection();
         };
     }
@@ -76,6 +78,30 @@ class ExampleForm : Form
         selector.Selections = 5;
         selector.Value = 2;
         Console.WriteLine("Selector: Selections = " + selector.Selections + ", Value = " + selector.Value);
+    }
+
+    /// <summary>
+    /// The controls without an Ax wrapper are created by CLSID, as COM would create them, and
+    /// reached through their COM types.
+    /// </summary>
+    private void CreateComControls()
+    {
+        AGAUGELib.AGauge angularGauge = (AGAUGELib.AGauge)StandInActivation.CreateInstance(typeof(AGAUGELib.AGaugeClass).GUID);
+        angularGauge.Change += () => Console.WriteLine("Angular gauge Change: _NeedleValue = " + angularGauge._NeedleValue);
+        angularGauge._NeedleValue = 75;
+
+        SLIDERLib.GSlider slider = (SLIDERLib.GSlider)StandInActivation.CreateInstance(typeof(SLIDERLib.GSliderClass).GUID);
+        slider.Change += () => Console.WriteLine("Slider Change: _Value = " + slider._Value);
+        slider._Value = 0.25;
+
+        NUMLEDLib.NumLED numericLed = (NUMLEDLib.NumLED)StandInActivation.CreateInstance(typeof(NUMLEDLib.NumLEDClass).GUID);
+        numericLed.KeyDown += (ref short keyCode, short shift) => Console.WriteLine("Numeric LED KeyDown: " + keyCode);
+        numericLed._Value = "3.14";
+        Console.WriteLine("Numeric LED: _Value = " + numericLed._Value);
+
+        StripStandIn strip = (StripStandIn)StandInActivation.CreateInstance(typeof(StripStandIn).GUID);
+        ((STRIPLib._DStripEvents_Event)strip).Pan += () => Console.WriteLine("Strip chart Pan");
+        strip.RaiseEvent("Pan");
     }
 
     private void OnDeviceConnect()

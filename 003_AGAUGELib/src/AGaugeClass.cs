@@ -40,5 +40,28 @@ namespace AGAUGELib
         [DispId(100)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void RedrawStatic();
+
+        [DispId(0)]
+        public virtual extern double _NeedleValue { get; set; }
+
+        public virtual extern event _DAGaugeEvents_ChangeEventHandler Change;
+
+        public virtual extern event _DAGaugeEvents_ClickEventHandler Click;
+
+        public virtual extern event _DAGaugeEvents_DblClickEventHandler DblClick;
+
+        public virtual extern event _DAGaugeEvents_KeyDownEventHandler KeyDown;
+
+        public virtual extern event _DAGaugeEvents_KeyPressEventHandler KeyPress;
+
+        public virtual extern event _DAGaugeEvents_KeyUpEventHandler KeyUp;
+
+        public virtual extern event _DAGaugeEvents_MouseDownEventHandler MouseDown;
+
+        public virtual extern event _DAGaugeEvents_MouseMoveEventHandler MouseMove;
+
+        public virtual extern event _DAGaugeEvents_MouseUpEventHandler MouseUp;
+
+        public virtual extern event _DAGaugeEvents_TurnEventHandler Turn;
     }
 }

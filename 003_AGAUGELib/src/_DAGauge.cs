@@ -32,5 +32,11 @@ namespace AGAUGELib
 		[return: MarshalAs(UnmanagedType.IUnknown)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		object GetClass();
+
+		/// <summary>
+		/// The needle's value, the control's default member (DispId 0).
+		/// </summary>
+		[DispId(0)]
+		double _NeedleValue { get; set; }
 	}
 }

@@ -583,6 +583,29 @@ namespace SLIDERLib
 		[return: MarshalAs(UnmanagedType.IUnknown)]
 		[TypeLibFunc((short)64)]
 		public virtual extern object GetClass();
+
+		[DispId(0)]
+		public virtual extern double _Value { get; set; }
+
+		public virtual extern event _DSliderEvents_ClickEventHandler Click;
+
+		public virtual extern event _DSliderEvents_DblClickEventHandler DblClick;
+
+		public virtual extern event _DSliderEvents_KeyDownEventHandler KeyDown;
+
+		public virtual extern event _DSliderEvents_KeyPressEventHandler KeyPress;
+
+		public virtual extern event _DSliderEvents_KeyUpEventHandler KeyUp;
+
+		public virtual extern event _DSliderEvents_MouseDownEventHandler MouseDown;
+
+		public virtual extern event _DSliderEvents_MouseMoveEventHandler MouseMove;
+
+		public virtual extern event _DSliderEvents_MouseUpEventHandler MouseUp;
+
+		public virtual extern event _DSliderEvents_SlideEventHandler Slide;
+
+		public virtual extern event _DSliderEvents_ChangeEventHandler Change;
 	}
 
 	/// <summary>
@@ -613,6 +636,49 @@ namespace SLIDERLib
 		[return: MarshalAs(UnmanagedType.IUnknown)]
 		[TypeLibFunc((short)64)]
 		object GetClass();
+
+		/// <summary>
+		/// The slider's value, the control's default member (DispId 0).
+		/// </summary>
+		[DispId(0)]
+		double _Value { get; set; }
+	}
+
+	/// <summary>
+	/// The coclass interface a program declares: CoClass names GSliderClass, and the events come
+	/// through _DSliderEvents_Event.
+	/// </summary>
+	[ComImport, Guid("5DCB9601-75FE-11CF-BBF3-CF5428CCD61F"), CoClass(typeof(GSliderClass))]
+	public interface GSlider : _DSlider, _DSliderEvents_Event
+	{
+	}
+
+	/// <summary>
+	/// The .NET events of the slider. ComEventInterface hands each subscription to
+	/// _DSliderEvents_EventProvider, which connects a sink helper to the control's connection point.
+	/// </summary>
+	[ComEventInterface(typeof(_DSliderEvents), typeof(_DSliderEvents_EventProvider)), ComVisible(false)]
+	public interface _DSliderEvents_Event
+	{
+		event _DSliderEvents_ClickEventHandler Click;
+
+		event _DSliderEvents_DblClickEventHandler DblClick;
+
+		event _DSliderEvents_KeyDownEventHandler KeyDown;
+
+		event _DSliderEvents_KeyPressEventHandler KeyPress;
+
+		event _DSliderEvents_KeyUpEventHandler KeyUp;
+
+		event _DSliderEvents_MouseDownEventHandler MouseDown;
+
+		event _DSliderEvents_MouseMoveEventHandler MouseMove;
+
+		event _DSliderEvents_MouseUpEventHandler MouseUp;
+
+		event _DSliderEvents_SlideEventHandler Slide;
+
+		event _DSliderEvents_ChangeEventHandler Change;
 	}
 
 	/// <summary>

@@ -768,6 +768,54 @@ namespace NUMLEDLib
         {
             GC.SuppressFinalize(this);
         }
+
+        event _DNumLEDEvents_ClickEventHandler _DNumLEDEvents_Event.Click
+        {
+            add { this.add_Click(value); }
+            remove { this.remove_Click(value); }
+        }
+
+        event _DNumLEDEvents_DblClickEventHandler _DNumLEDEvents_Event.DblClick
+        {
+            add { this.add_DblClick(value); }
+            remove { this.remove_DblClick(value); }
+        }
+
+        event _DNumLEDEvents_KeyDownEventHandler _DNumLEDEvents_Event.KeyDown
+        {
+            add { this.add_KeyDown(value); }
+            remove { this.remove_KeyDown(value); }
+        }
+
+        event _DNumLEDEvents_KeyPressEventHandler _DNumLEDEvents_Event.KeyPress
+        {
+            add { this.add_KeyPress(value); }
+            remove { this.remove_KeyPress(value); }
+        }
+
+        event _DNumLEDEvents_KeyUpEventHandler _DNumLEDEvents_Event.KeyUp
+        {
+            add { this.add_KeyUp(value); }
+            remove { this.remove_KeyUp(value); }
+        }
+
+        event _DNumLEDEvents_MouseDownEventHandler _DNumLEDEvents_Event.MouseDown
+        {
+            add { this.add_MouseDown(value); }
+            remove { this.remove_MouseDown(value); }
+        }
+
+        event _DNumLEDEvents_MouseMoveEventHandler _DNumLEDEvents_Event.MouseMove
+        {
+            add { this.add_MouseMove(value); }
+            remove { this.remove_MouseMove(value); }
+        }
+
+        event _DNumLEDEvents_MouseUpEventHandler _DNumLEDEvents_Event.MouseUp
+        {
+            add { this.add_MouseUp(value); }
+            remove { this.remove_MouseUp(value); }
+        }
     }
 
     /// <summary>
@@ -840,6 +888,24 @@ namespace NUMLEDLib
         [DispId(200)]
         public virtual extern object GetClass();
 
+        [DispId(0)]
+        public virtual extern string _Value { get; set; }
+
+        public virtual extern event _DNumLEDEvents_ClickEventHandler Click;
+
+        public virtual extern event _DNumLEDEvents_DblClickEventHandler DblClick;
+
+        public virtual extern event _DNumLEDEvents_KeyDownEventHandler KeyDown;
+
+        public virtual extern event _DNumLEDEvents_KeyPressEventHandler KeyPress;
+
+        public virtual extern event _DNumLEDEvents_KeyUpEventHandler KeyUp;
+
+        public virtual extern event _DNumLEDEvents_MouseDownEventHandler MouseDown;
+
+        public virtual extern event _DNumLEDEvents_MouseMoveEventHandler MouseMove;
+
+        public virtual extern event _DNumLEDEvents_MouseUpEventHandler MouseUp;
     }
 
     /// <summary>
@@ -875,6 +941,48 @@ namespace NUMLEDLib
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         object GetClass();
 
+        /// <summary>
+        /// The control's value, its default member (DispId 0). It is a string because the display
+        /// mode Alpha_Numeric shows text as well as numbers.
+        /// </summary>
+        [DispId(0)]
+        string _Value { get; set; }
+    }
+
+    /// <summary>
+    /// The coclass interface a program declares: CoClass names NumLEDClass, and the events come
+    /// through _DNumLEDEvents_Event.
+    /// </summary>
+    [Guid("A68A1581-4572-11D0-B597-00A024A54A93")]
+    [CoClass(typeof(NumLEDClass))]
+    [ComImport]
+    public interface NumLED : _DNumLED, _DNumLEDEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// The .NET events of the numeric LED. ComEventInterface hands each subscription to
+    /// _DNumLEDEvents_EventProvider, which connects a sink helper to the control's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_DNumLEDEvents), typeof(_DNumLEDEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _DNumLEDEvents_Event
+    {
+        event _DNumLEDEvents_ClickEventHandler Click;
+
+        event _DNumLEDEvents_DblClickEventHandler DblClick;
+
+        event _DNumLEDEvents_KeyDownEventHandler KeyDown;
+
+        event _DNumLEDEvents_KeyPressEventHandler KeyPress;
+
+        event _DNumLEDEvents_KeyUpEventHandler KeyUp;
+
+        event _DNumLEDEvents_MouseDownEventHandler MouseDown;
+
+        event _DNumLEDEvents_MouseMoveEventHandler MouseMove;
+
+        event _DNumLEDEvents_MouseUpEventHandler MouseUp;
     }
 
     /// <summary>
