@@ -16,28 +16,6 @@ namespace ActiveXStandIns
 
         public double _Value { get { return Get<double>(); } set { SetValue(value, "Change"); } }
 
-        // There is no renderer: the methods draw and show nothing.
-        public void ShowPropertyPage()
-        {
-        }
-
-        public void Redraw()
-        {
-        }
-
-        public void RedrawStatic()
-        {
-        }
-
-        public void AboutBox()
-        {
-        }
-
-        public object GetClass()
-        {
-            return this;
-        }
-
         event _DSliderEvents_ClickEventHandler _DSliderEvents_Event.Click
         {
             add { Events<_DSliderEvents_Event>().Click += value; }

@@ -115,28 +115,6 @@ namespace ActiveXStandIns
         public bool Enabled { get { return Get<bool>(); } set { Set(value); } }
         public string Configuration { get { return Get<string>(); } set { Set(value); } }
 
-        // There is no renderer: the methods draw and show nothing.
-        public void Redraw()
-        {
-        }
-
-        public void RedrawStatic()
-        {
-        }
-
-        public void ShowPropertyPage()
-        {
-        }
-
-        public void AboutBox()
-        {
-        }
-
-        public object GetClass()
-        {
-            return this;
-        }
-
         event _DKnobEvents_TurnEventHandler _DKnobEvents_Event.Turn
         {
             add { Events<_DKnobEvents_Event>().Turn += value; }

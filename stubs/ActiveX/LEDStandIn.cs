@@ -58,28 +58,6 @@ namespace ActiveXStandIns
         public int hWnd { get { return Get<int>(); } set { Set(value); } }
         public string Configuration { get { return Get<string>(); } set { Set(value); } }
 
-        // There is no renderer: the methods draw and show nothing.
-        public object GetClass()
-        {
-            return this;
-        }
-
-        public void RedrawStatic()
-        {
-        }
-
-        public void Redraw()
-        {
-        }
-
-        public void AboutBox()
-        {
-        }
-
-        public void ShowPropertyPage()
-        {
-        }
-
         event _DLEDEvents_ChangeEventHandler _DLEDEvents_Event.Change
         {
             add { Events<_DLEDEvents_Event>().Change += value; }

@@ -109,28 +109,6 @@ namespace ActiveXStandIns
         public int hWnd { get { return Get<int>(); } set { Set(value); } }
         public string Configuration { get { return Get<string>(); } set { Set(value); } }
 
-        // There is no renderer: the methods draw and show nothing.
-        public void ShowPropertyPage()
-        {
-        }
-
-        public void AboutBox()
-        {
-        }
-
-        public object GetClass()
-        {
-            return this;
-        }
-
-        public void RedrawStatic()
-        {
-        }
-
-        public void Redraw()
-        {
-        }
-
         event _DLGaugeEvents_ChangeEventHandler _DLGaugeEvents_Event.Change
         {
             add { Events<_DLGaugeEvents_Event>().Change += value; }

@@ -16,28 +16,6 @@ namespace ActiveXStandIns
 
         public string _Value { get { return Get<string>(); } set { Set(value); } }
 
-        // There is no renderer: the methods draw and show nothing.
-        public void ShowPropertyPage()
-        {
-        }
-
-        public void Redraw()
-        {
-        }
-
-        public void RedrawStatic()
-        {
-        }
-
-        public void AboutBox()
-        {
-        }
-
-        public object GetClass()
-        {
-            return this;
-        }
-
         event _DNumLEDEvents_ClickEventHandler _DNumLEDEvents_Event.Click
         {
             add { Events<_DNumLEDEvents_Event>().Click += value; }

@@ -97,20 +97,6 @@ namespace ActiveXStandIns
         public int hWnd { get { return Get<int>(); } set { Set(value); } }
         public string Configuration { get { return Get<string>(); } set { Set(value); } }
 
-        // There is no renderer: the methods draw and show nothing.
-        public void ShowPropertyPage()
-        {
-        }
-
-        public void AboutBox()
-        {
-        }
-
-        public object GetClass()
-        {
-            return this;
-        }
-
         event _DSelectorEvents_ClickEventHandler _DSelectorEvents_Event.Click
         {
             add { Events<_DSelectorEvents_Event>().Click += value; }

@@ -34,6 +34,28 @@ namespace ActiveXStandIns
             return connectionPoint.Raise(name, args);
         }
 
+        // The controls' methods. There is no renderer: they draw and show nothing.
+        public object GetClass()
+        {
+            return this;
+        }
+
+        public void Redraw()
+        {
+        }
+
+        public void RedrawStatic()
+        {
+        }
+
+        public void AboutBox()
+        {
+        }
+
+        public void ShowPropertyPage()
+        {
+        }
+
         protected T Get<T>([CallerMemberName] string name = null)
         {
             object value;
