@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Windows.Forms;
 using FslWinusb;
 using SimpleUSB;
 using Xunit;
@@ -13,6 +14,9 @@ public class SimpleUSBTests : IDisposable
 
     public SimpleUSBTests()
     {
+        // Mono never ticks a WinForms timer started on a thread that has no message queue yet;
+        // the program's UI thread always has one, and a first DoEvents gives the test's its own.
+        Application.DoEvents();
         // Plugging the simulated device out and in again leaves it with empty pipes.
         SimulatedDevice.Attached = false;
         SimulatedDevice.Attached = true;
