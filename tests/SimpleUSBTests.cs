@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using FslWinusb;
 using SimpleUSB;
@@ -7,6 +9,7 @@ using Xunit;
 
 public class SimpleUSBTests : IDisposable
 {
+    private static readonly byte[] defaultBlock = SimulatedDevice.ConfigurationBlock;
     private readonly SimpleUSB.SimpleUSB usb = new SimpleUSB.SimpleUSB();
     private int connects;
     private int disconnects;
@@ -31,6 +34,7 @@ public class SimpleUSBTests : IDisposable
         usb.CloseConnection();
         usb.Dispose();
         SimulatedDevice.Attached = true;
+        SimulatedDevice.ConfigurationBlock = defaultBlock;
     }
 
     private void Connect()
@@ -93,6 +97,72 @@ public class SimpleUSBTests : IDisposable
         Pump.Until(() => false, 300);
         Assert.Equal(1, readsComplete);
         Assert.Equal(STATUS_CODE.SUCCESS, usb.StartReadingInterruptEndPoint(3, 3));
+    }
+
+    [Fact]
+    public void StoppingAndStartingAtOnceKeepsReading()
+    {
+        Connect();
+        Assert.Equal(STATUS_CODE.SUCCESS, usb.StartReadingInterruptEndPoint(3, 2));
+
+        Assert.Equal(STATUS_CODE.SUCCESS, usb.StopReadingInterruptEndpoint());
+        Assert.Equal(STATUS_CODE.SUCCESS, usb.StartReadingInterruptEndPoint(3, 2));
+
+        byte[] read = new byte[2];
+        usb.WriteData(1, new byte[] { 4, 5 }, 2);
+        Assert.True(Pump.Until(() => usb.ReadInterruptEndpoint(ref read, 2) == STATUS_CODE.SUCCESS && read[0] == 4));
+        Assert.Equal(new byte[] { 4, 5 }, read);
+    }
+
+    [Fact]
+    public void TheReadCompleteHandlerCopiesEachReadWhole()
+    {
+        List<byte[]> copies = new List<byte[]>();
+        usb.onReadComplete += () =>
+        {
+            // A handler that takes a while before it copies the data.
+            Thread.Sleep(100);
+            byte[] copy = new byte[3];
+            usb.ReadInterruptEndpoint(ref copy, 3);
+            copies.Add(copy);
+        };
+        Connect();
+        Assert.Equal(STATUS_CODE.SUCCESS, usb.StartReadingInterruptEndPoint(3, 3));
+
+        usb.WriteData(1, new byte[] { 1, 2, 3 }, 3);
+        usb.WriteData(1, new byte[] { 4, 5, 6 }, 3);
+
+        Assert.True(Pump.Until(() => copies.Count == 2));
+        Assert.Equal(new byte[] { 1, 2, 3 }, copies[0]);
+        Assert.Equal(new byte[] { 4, 5, 6 }, copies[1]);
+    }
+
+    [Fact]
+    public void AHidDeviceIsReadByItsEndpointNumbers()
+    {
+        // A HID descriptor stands between the interface and its endpoints, and the IN endpoint,
+        // number 1, is listed second.
+        SimulatedDevice.ConfigurationBlock = new byte[]
+        {
+            9, 2, 41, 0, 1, 1, 0, 0x80, 50,
+            9, 4, 0, 0, 2, 0x03, 0x00, 0x00, 0,
+            9, 0x21, 0x11, 0x01, 0, 1, 0x22, 34, 0,
+            7, 5, 0x02, 3, 8, 0, 10,
+            7, 5, 0x81, 3, 8, 0, 10,
+        };
+        Connect();
+
+        EndpointDescriptor[] endpoints = usb.Device.Configurations[0].Interfaces[0].Endpoints;
+        Assert.Equal(0x02, endpoints[0].bEndpointAddress.bEndpointAddress);
+        Assert.Equal(0x81, endpoints[1].bEndpointAddress.bEndpointAddress);
+        Assert.Equal(8, endpoints[1].wMaxPacketSize);
+
+        Assert.Equal(STATUS_CODE.SUCCESS, usb.StartReadingInterruptEndPoint(1, 2));
+        usb.WriteData(2, new byte[] { 5, 6 }, 2);
+        Assert.True(Pump.Until(() => readsComplete > 0));
+        byte[] read = new byte[2];
+        Assert.Equal(STATUS_CODE.SUCCESS, usb.ReadInterruptEndpoint(ref read, 2));
+        Assert.Equal(new byte[] { 5, 6 }, read);
     }
 
     [Fact]
@@ -174,6 +244,7 @@ public class SimpleUSBTests : IDisposable
 
         Assert.Equal(STATUS_CODE.INVALID_ENDPOINT_NUMBER, usb.WriteData(5, buffer, 1));
         Assert.Equal(STATUS_CODE.INVALID_ENDPOINT_NUMBER, usb.SetTimeOut(5, 10));
+        Assert.Equal(STATUS_CODE.INVALID_ENDPOINT_NUMBER, usb.StartReadingInterruptEndPoint(5, 1));
         Assert.Equal(STATUS_CODE.INVALID_ENDPOINT_DIRECTION, usb.WriteData(2, buffer, 1));
         Assert.Equal(STATUS_CODE.INVALID_ENDPOINT_DIRECTION, usb.ReadBulkEndpoint(1, ref buffer, 1));
         Assert.Equal(STATUS_CODE.INVALID_ENDPOINT_DIRECTION, usb.StartReadingInterruptEndPoint(1, 1));

@@ -62,6 +62,9 @@ namespace SimpleUSB{
 
         protected override void Dispose(bool disposing) {
             try {
+                //Frees the device and stops a pending read
+                if (disposing)
+                    this.CloseConnection();
                 if (disposing && components != null) {
                     components.Dispose();
                 }
@@ -238,6 +241,10 @@ namespace SimpleUSB{
                 if (_ContinueReading)
                     return STATUS_CODE.ANOTHER_EP_IS_BEING_READ;
 
+                int EndpointIndex = SearchEndpoint(Endpoint);
+                if (EndpointIndex == -1) //if is an invalid endpoint
+                    return STATUS_CODE.INVALID_ENDPOINT_NUMBER;
+
                 //Saves the info
                 _CurrentEndpointRead = Endpoint;
                 _CurrentReadDataLength = DataLength;
@@ -246,14 +253,16 @@ namespace SimpleUSB{
                 _InBuffer = new byte[(DataLength - 1) + 1];
 
                 //Check the desired endpoint direction
-                bool IsOutEndpoint = _DeviceDescriptor.Configurations[_CurrentConfiguration].Interfaces[_CurrentInterface].Endpoints[_CurrentEndpointRead - 1].bEndpointAddress.EndpointDirectionIsOut;
+                bool IsOutEndpoint = _DeviceDescriptor.Configurations[_CurrentConfiguration].Interfaces[_CurrentInterface].Endpoints[EndpointIndex].bEndpointAddress.EndpointDirectionIsOut;
 
                 //Valid endpoint direction is the IN
                 if (!IsOutEndpoint) {
                     // The flag is set before RunWorkerAsync so that RunWorkerCompleted sees a
-                    // pending read and restarts the worker.
+                    // pending read and restarts the worker; while a stopped read is still
+                    // finishing, the worker is busy and RunWorkerCompleted starts this one.
                     _ContinueReading = true;
-                    this.BackgroundWorkerReadInterrupt.RunWorkerAsync();
+                    if (!this.BackgroundWorkerReadInterrupt.IsBusy)
+                        this.BackgroundWorkerReadInterrupt.RunWorkerAsync();
                     return STATUS_CODE.SUCCESS;
                 } else {
                     _LastErrorString = "Endpoint direction is out";
@@ -472,7 +481,7 @@ namespace SimpleUSB{
                         //Retrieve the configuration descriptor
                         for (i = 0; i <= _DeviceDescriptor.bNumConfigurations - 1; i++) {
                             _DeviceDescriptor.Configurations[i] = new ConfigurationDescriptor();
-                            _DeviceDescriptor.Configurations[i].GetConfigurations(ref this.WinusbApi);
+                            _DeviceDescriptor.Configurations[i].GetConfigurations(ref this.WinusbApi, i);
                         }
                      
                         // The timer is stopped before the event, so a handler that calls
@@ -542,11 +551,12 @@ namespace SimpleUSB{
             uint TotalReceived = 0;
             try {
                 TotalReceived = 0;
+                int EndpointIndex = SearchEndpoint(_CurrentEndpointRead);
                 //Gets the device pipe parameters
-                PipeParameters.Interval = _DeviceDescriptor.Configurations[_CurrentConfiguration].Interfaces[_CurrentInterface].Endpoints[_CurrentEndpointRead - 1].bInterval;
-                PipeParameters.MaximumPacketSize = _DeviceDescriptor.Configurations[_CurrentConfiguration].Interfaces[_CurrentInterface].Endpoints[_CurrentEndpointRead - 1].wMaxPacketSize;
-                PipeParameters.PipeId = _DeviceDescriptor.Configurations[_CurrentConfiguration].Interfaces[_CurrentInterface].Endpoints[_CurrentEndpointRead - 1].bEndpointAddress.bEndpointAddress;
-                PipeParameters.PipeType = (FslWinusb.FslWinusb.USBD_PIPE_TYPE)_DeviceDescriptor.Configurations[_CurrentConfiguration].Interfaces[_CurrentInterface].Endpoints[_CurrentEndpointRead - 1].bmAttributes.TransferType;
+                PipeParameters.Interval = _DeviceDescriptor.Configurations[_CurrentConfiguration].Interfaces[_CurrentInterface].Endpoints[EndpointIndex].bInterval;
+                PipeParameters.MaximumPacketSize = _DeviceDescriptor.Configurations[_CurrentConfiguration].Interfaces[_CurrentInterface].Endpoints[EndpointIndex].wMaxPacketSize;
+                PipeParameters.PipeId = _DeviceDescriptor.Configurations[_CurrentConfiguration].Interfaces[_CurrentInterface].Endpoints[EndpointIndex].bEndpointAddress.bEndpointAddress;
+                PipeParameters.PipeType = (FslWinusb.FslWinusb.USBD_PIPE_TYPE)_DeviceDescriptor.Configurations[_CurrentConfiguration].Interfaces[_CurrentInterface].Endpoints[EndpointIndex].bmAttributes.TransferType;
 
                 //Reads the endpoint into the input buffer
                 if (WinusbApi.usb_ReadPipe(PipeParameters.PipeId, ref this._InBuffer, _CurrentReadDataLength, ref TotalReceived))
@@ -575,12 +585,13 @@ namespace SimpleUSB{
 
             //Invokes the app to process the received data
             if (_ContinueReading) {
-                // The worker is restarted before onReadComplete is raised, so the handler runs
-                // while the next read is already pending on _InBuffer; data it copies with
-                // ReadInterruptEndpoint can be overwritten by that next read.
-                BackgroundWorkerReadInterrupt.RunWorkerAsync();
+                // onReadComplete is raised before the worker is restarted, so the data the
+                // handler copies with ReadInterruptEndpoint is not overwritten by the next read;
+                // a handler that stops reading, or starts it again, is not overridden.
                 if (onReadComplete != null)
                     onReadComplete();
+                if (_ContinueReading && !BackgroundWorkerReadInterrupt.IsBusy)
+                    BackgroundWorkerReadInterrupt.RunWorkerAsync();
             }
         }
     }

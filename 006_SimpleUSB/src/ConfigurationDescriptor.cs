@@ -25,8 +25,8 @@ namespace SimpleUSB
         private InterfaceDescriptor[] _InterfaceDescriptor;
 
         /// <summary>
-        /// These sizes are used as fixed strides through the block. The length byte of each
-        /// descriptor is never read to find the next one.
+        /// These sizes are used as fixed strides through the interface and endpoint descriptors.
+        /// Any other descriptor before one of them is stepped over by its own length byte.
         /// </summary>
         private const int CONFIGURATION_DESCRIPTOR_SIZE = 9;
         // For the next few constants see USB specification revision 1.1 section 9.6.
@@ -47,8 +47,9 @@ namespace SimpleUSB
         /// Use USB functions to get the received configurations descriptor block.
         /// </summary>
         /// <param name="myDevice">As FslWinusb.FslWinusb.</param>
+        /// <param name="ConfigurationIndex">Zero-based index of the configuration to request.</param>
         /// <returns>True if operation success else false</returns>
-        public bool GetConfigurations(ref FslWinusb.FslWinusb myDevice)
+        public bool GetConfigurations(ref FslWinusb.FslWinusb myDevice, byte ConfigurationIndex = 0)
         {
             uint BytesReturned=0;
             int BufferPtr=0;
@@ -62,7 +63,7 @@ namespace SimpleUSB
             BufferPtr = 0;
             // Get the basic configuration descriptor.
             // The request will return the fields we need to get the rest.
-            if (myDevice.usb_GetDescriptor((byte)CONFIGURATION_DESCRIPTOR_TYPE, (byte)_iConfiguration, 0, ref ConfigurationDescriptorBuffer, CONFIGURATION_DESCRIPTOR_SIZE, ref BytesReturned))
+            if (myDevice.usb_GetDescriptor((byte)CONFIGURATION_DESCRIPTOR_TYPE, ConfigurationIndex, 0, ref ConfigurationDescriptorBuffer, CONFIGURATION_DESCRIPTOR_SIZE, ref BytesReturned))
             {
                 // Fill the members of this object with the descriptor.
                 _bLength = ConfigurationDescriptorBuffer[BufferPtr];
@@ -96,7 +97,7 @@ namespace SimpleUSB
 
                 // The header fields above are kept even if this request fails and the method
                 // returns false.
-                if (myDevice.usb_GetDescriptor((byte)CONFIGURATION_DESCRIPTOR_TYPE, (byte)_bConfigurationValue, 0, ref ConfigurationDescriptorBuffer, _wTotalLength, ref BytesReturned))
+                if (myDevice.usb_GetDescriptor((byte)CONFIGURATION_DESCRIPTOR_TYPE, ConfigurationIndex, 0, ref ConfigurationDescriptorBuffer, _wTotalLength, ref BytesReturned))
                 {
                     // Only the bytes actually received can be parsed.
                     int DataLength = Math.Min(ConfigurationDescriptorBuffer.Length, (int)BytesReturned);
@@ -126,6 +127,10 @@ namespace SimpleUSB
                         // It's ok so go ahead and read the interface and endpoint descriptors.
                         for (Index=0; Index<=_bNumInterfaces-1; Index++)
                         {
+                            while (BufferPtr + 2 <= DataLength && ConfigurationDescriptorBuffer[BufferPtr + 1] != INTERFACE_DESCRIPTOR_TYPE && ConfigurationDescriptorBuffer[BufferPtr] > 0)
+                            {
+                                BufferPtr += ConfigurationDescriptorBuffer[BufferPtr];
+                            }
                             // Failing here leaves the interfaces already parsed in the array, with
                             // the later slots null. Callers must not trust Interfaces after a
                             // false return.
@@ -134,8 +139,6 @@ namespace SimpleUSB
                                 return false;
                             }
                             _InterfaceDescriptor[Index] = new InterfaceDescriptor(ConfigurationDescriptorBuffer[BufferPtr], ConfigurationDescriptorBuffer[BufferPtr + 1], ConfigurationDescriptorBuffer[BufferPtr + 2], ConfigurationDescriptorBuffer[BufferPtr + 3], ConfigurationDescriptorBuffer[BufferPtr + 4], ConfigurationDescriptorBuffer[BufferPtr + 5], ConfigurationDescriptorBuffer[BufferPtr + 6], ConfigurationDescriptorBuffer[BufferPtr + 7], ConfigurationDescriptorBuffer[BufferPtr + 8]);
-                            // This expects each interface's endpoint descriptors to follow it
-                            // immediately, with nothing in between.
                             BufferPtr += INTERFACE_DESCRIPTOR_SIZE;
 
                             // Get the endpoint descriptors.
@@ -148,6 +151,12 @@ namespace SimpleUSB
                             // and the body never runs. This keeps the byte counter from wrapping.
                             for (Index2 =0; Index2<=(_InterfaceDescriptor[Index].bNumEndpoints - 1); Index2++)
                             {
+                                // A class-specific descriptor, such as a HID descriptor, may stand
+                                // before an endpoint.
+                                while (BufferPtr + 2 <= DataLength && ConfigurationDescriptorBuffer[BufferPtr + 1] != ENDPOINT_DESCRIPTOR_TYPE && ConfigurationDescriptorBuffer[BufferPtr] > 0)
+                                {
+                                    BufferPtr += ConfigurationDescriptorBuffer[BufferPtr];
+                                }
                                 if (BufferPtr + ENDPOINT_DESCRIPTOR_SIZE > DataLength)
                                 {
                                     return false;

@@ -391,7 +391,7 @@ namespace SimpleUSB
                         ClassString += "Feedback Endpoint";
                         break;
                     case 2:
-                        ClassString += "Explicit Feedback Data Endpoint";
+                        ClassString += "Implicit Feedback Data Endpoint";
                         break;
                     case 3:
                         ClassString += "Reserved";

@@ -761,12 +761,34 @@ namespace NUMLEDLib
         }
 
         /// <summary>
-        /// This only suppresses finalization. Connections are undone only through the remove
-        /// methods.
+        /// Undoes the connections still live through Finalize, then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            this.Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Unadvises every sink helper still connected and releases the connection point. Dispose
+        /// calls it; a failure is ignored, as the control may already be gone.
+        /// </summary>
+        public void Finalize()
+        {
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_DNumLEDEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
         }
 
         event _DNumLEDEvents_ClickEventHandler _DNumLEDEvents_Event.Click

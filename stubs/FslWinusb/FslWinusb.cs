@@ -59,7 +59,7 @@ namespace FslWinusb
 
         public bool usb_GetDescriptor(byte type, byte index, ushort langId, ref byte[] buffer, int length, ref uint transferred)
         {
-            return SimulatedDevice.GetDescriptor(this, type, buffer, length, out transferred);
+            return SimulatedDevice.GetDescriptor(this, type, index, buffer, length, out transferred);
         }
 
         public bool usb_SetPipePolicy(byte pipe, uint policy, uint valueLength, ref uint value)
@@ -94,14 +94,16 @@ namespace FslWinusb
     }
 
     /// <summary>
-    /// The simulated device: one configuration with one interface and three endpoints, EP1 bulk
-    /// OUT (0x01), EP2 bulk IN (0x82) and EP3 interrupt IN (0x83). The bytes written to EP1 are
-    /// what EP2 and EP3 give back, each IN pipe keeping its own copy. The program that uses it
-    /// sets its interface GUID and plugs it in or out with Attached.
+    /// The simulated device: one configuration, by default with one interface and three
+    /// endpoints, EP1 bulk OUT (0x01), EP2 bulk IN (0x82) and EP3 interrupt IN (0x83). The bytes
+    /// written to an OUT endpoint are what every IN endpoint gives back, each IN pipe keeping its
+    /// own copy. The program that uses it sets its interface GUID, may set another
+    /// ConfigurationBlock before it connects, and plugs it in or out with Attached.
     /// </summary>
     public static class SimulatedDevice
     {
-        private const byte OUT_PIPE = 0x01;
+        private const byte ENDPOINT_DESCRIPTOR_TYPE = 5;
+        private const byte IN_DIRECTION = 0x80;
         private const uint PIPE_TRANSFER_TIMEOUT = 3;
         private const uint DEVICE_SPEED = 1;
         private const byte FULL_SPEED = 0x02;
@@ -111,7 +113,10 @@ namespace FslWinusb
             18, 1, 0x00, 0x02, 0xFF, 0x00, 0x00, 64, 0x09, 0x12, 0x01, 0x00, 0x00, 0x01, 0, 0, 0, 1
         };
 
-        private static readonly byte[] ConfigurationBlock =
+        /// <summary>
+        /// The one configuration's full descriptor block; its endpoint descriptors are the pipes.
+        /// </summary>
+        public static byte[] ConfigurationBlock =
         {
             9, 2, 39, 0, 1, 1, 0, 0x80, 50,
             9, 4, 0, 0, 3, 0xFF, 0x00, 0x00, 0,
@@ -127,7 +132,7 @@ namespace FslWinusb
         }
 
         private static readonly object _Lock = new object();
-        private static readonly Dictionary<byte, InPipe> _InPipes = new Dictionary<byte, InPipe> { { 0x82, new InPipe() }, { 0x83, new InPipe() } };
+        private static readonly Dictionary<byte, InPipe> _InPipes = new Dictionary<byte, InPipe>();
         private static bool _Attached = true;
         private static int _Session = 1;
 
@@ -165,9 +170,37 @@ namespace FslWinusb
             return _Attached && handle.Session == _Session;
         }
 
+        /// <summary>
+        /// The addresses of the endpoint descriptors in ConfigurationBlock.
+        /// </summary>
+        private static List<byte> Endpoints()
+        {
+            List<byte> addresses = new List<byte>();
+            // Each descriptor's first byte is its length, so the walk steps over any kind.
+            for (int i = 0; i + 2 < ConfigurationBlock.Length && ConfigurationBlock[i] > 0; i += ConfigurationBlock[i])
+            {
+                if (ConfigurationBlock[i + 1] == ENDPOINT_DESCRIPTOR_TYPE)
+                {
+                    addresses.Add(ConfigurationBlock[i + 2]);
+                }
+            }
+            return addresses;
+        }
+
         private static bool IsPipe(byte pipe)
         {
-            return pipe == OUT_PIPE || _InPipes.ContainsKey(pipe);
+            return Endpoints().Contains(pipe);
+        }
+
+        private static InPipe InPipeOf(byte pipe)
+        {
+            InPipe inPipe = null;
+            if ((pipe & IN_DIRECTION) != 0 && IsPipe(pipe) && !_InPipes.TryGetValue(pipe, out inPipe))
+            {
+                inPipe = new InPipe();
+                _InPipes[pipe] = inPipe;
+            }
+            return inPipe;
         }
 
         internal static bool Open(FslWinusb handle, Guid id)
@@ -194,14 +227,14 @@ namespace FslWinusb
             }
         }
 
-        internal static bool GetDescriptor(FslWinusb handle, byte type, byte[] buffer, int length, out uint transferred)
+        internal static bool GetDescriptor(FslWinusb handle, byte type, byte index, byte[] buffer, int length, out uint transferred)
         {
             transferred = 0;
             lock (_Lock)
             {
-                // A single-configuration device answers every configuration index with its one
-                // configuration.
-                byte[] descriptor = type == 1 ? DeviceDescriptor : type == 2 ? ConfigurationBlock : null;
+                // The device has one configuration, at index 0; like a device, it refuses a
+                // configuration index it does not have.
+                byte[] descriptor = type == 1 ? DeviceDescriptor : type == 2 && index == 0 ? ConfigurationBlock : null;
                 if (!IsOpen(handle) || descriptor == null || buffer == null)
                 {
                     return false;
@@ -234,8 +267,8 @@ namespace FslWinusb
                 {
                     return false;
                 }
-                InPipe inPipe;
-                if (_InPipes.TryGetValue(pipe, out inPipe))
+                InPipe inPipe = InPipeOf(pipe);
+                if (inPipe != null)
                 {
                     inPipe.Aborts++;
                     Monitor.PulseAll(_Lock);
@@ -249,13 +282,17 @@ namespace FslWinusb
             transferred = 0;
             lock (_Lock)
             {
-                if (!IsOpen(handle) || pipe != OUT_PIPE || buffer == null || length < 0 || length > buffer.Length)
+                if (!IsOpen(handle) || (pipe & IN_DIRECTION) != 0 || !IsPipe(pipe) || buffer == null || length < 0 || length > buffer.Length)
                 {
                     return false;
                 }
-                foreach (InPipe inPipe in _InPipes.Values)
+                foreach (byte address in Endpoints())
                 {
-                    inPipe.Data.AddRange(new ArraySegment<byte>(buffer, 0, length));
+                    InPipe inPipe = InPipeOf(address);
+                    if (inPipe != null)
+                    {
+                        inPipe.Data.AddRange(new ArraySegment<byte>(buffer, 0, length));
+                    }
                 }
                 transferred = (uint)length;
                 Monitor.PulseAll(_Lock);
@@ -272,8 +309,8 @@ namespace FslWinusb
             transferred = 0;
             lock (_Lock)
             {
-                InPipe inPipe;
-                if (!IsOpen(handle) || !_InPipes.TryGetValue(pipe, out inPipe) || buffer == null || length < 0 || length > buffer.Length)
+                InPipe inPipe = InPipeOf(pipe);
+                if (!IsOpen(handle) || inPipe == null || buffer == null || length < 0 || length > buffer.Length)
                 {
                     return false;
                 }
