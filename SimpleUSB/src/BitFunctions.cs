@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace SimpleUSB
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using Microsoft.VisualBasic;
 
 namespace SimpleUSB
 {
@@ -56,14 +55,11 @@ namespace SimpleUSB
             // Nine bytes are enough for the configuration header only. The header supplies
             // wTotalLength, which sizes the second request.
             byte[] ConfigurationDescriptorBuffer =new byte[CONFIGURATION_DESCRIPTOR_SIZE];
-            int RequestLength;
-            byte Index;
-            byte Index2;
-            BytesReturned = 0;
-            BufferPtr = 0;
+            byte InterfaceIndex;
+            byte EndpointIndex;
             // Get the basic configuration descriptor.
             // The request will return the fields we need to get the rest.
-            if (myDevice.usb_GetDescriptor((byte)CONFIGURATION_DESCRIPTOR_TYPE, ConfigurationIndex, 0, ref ConfigurationDescriptorBuffer, CONFIGURATION_DESCRIPTOR_SIZE, ref BytesReturned))
+            if (myDevice.usb_GetDescriptor(CONFIGURATION_DESCRIPTOR_TYPE, ConfigurationIndex, 0, ref ConfigurationDescriptorBuffer, CONFIGURATION_DESCRIPTOR_SIZE, ref BytesReturned))
             {
                 // Fill the members of this object with the descriptor.
                 _bLength = ConfigurationDescriptorBuffer[BufferPtr];
@@ -91,13 +87,13 @@ namespace SimpleUSB
                 // same header at its start, so parsing of that block resumes right after it.
                 BufferPtr += 1;
                 // Set the size of the InterfaceDescriptor array.
-                _InterfaceDescriptor = new InterfaceDescriptor[_bNumInterfaces - 1 + 1];
+                _InterfaceDescriptor = new InterfaceDescriptor[_bNumInterfaces];
                 // Get the entire configuration descriptor.
-                ConfigurationDescriptorBuffer = new byte[_wTotalLength-1+1];
+                ConfigurationDescriptorBuffer = new byte[_wTotalLength];
 
                 // The header fields above are kept even if this request fails and the method
                 // returns false.
-                if (myDevice.usb_GetDescriptor((byte)CONFIGURATION_DESCRIPTOR_TYPE, ConfigurationIndex, 0, ref ConfigurationDescriptorBuffer, _wTotalLength, ref BytesReturned))
+                if (myDevice.usb_GetDescriptor(CONFIGURATION_DESCRIPTOR_TYPE, ConfigurationIndex, 0, ref ConfigurationDescriptorBuffer, _wTotalLength, ref BytesReturned))
                 {
                     // Only the bytes actually received can be parsed.
                     int DataLength = Math.Min(ConfigurationDescriptorBuffer.Length, (int)BytesReturned);
@@ -125,7 +121,7 @@ namespace SimpleUSB
                     if (ConfigurationDescriptorBuffer[BufferPtr + 1] == INTERFACE_DESCRIPTOR_TYPE)
                     {
                         // It's ok so go ahead and read the interface and endpoint descriptors.
-                        for (Index=0; Index<=_bNumInterfaces-1; Index++)
+                        for (InterfaceIndex=0; InterfaceIndex<=_bNumInterfaces-1; InterfaceIndex++)
                         {
                             while (BufferPtr + 2 <= DataLength && ConfigurationDescriptorBuffer[BufferPtr + 1] != INTERFACE_DESCRIPTOR_TYPE && ConfigurationDescriptorBuffer[BufferPtr] > 0)
                             {
@@ -138,18 +134,17 @@ namespace SimpleUSB
                             {
                                 return false;
                             }
-                            _InterfaceDescriptor[Index] = new InterfaceDescriptor(ConfigurationDescriptorBuffer[BufferPtr], ConfigurationDescriptorBuffer[BufferPtr + 1], ConfigurationDescriptorBuffer[BufferPtr + 2], ConfigurationDescriptorBuffer[BufferPtr + 3], ConfigurationDescriptorBuffer[BufferPtr + 4], ConfigurationDescriptorBuffer[BufferPtr + 5], ConfigurationDescriptorBuffer[BufferPtr + 6], ConfigurationDescriptorBuffer[BufferPtr + 7], ConfigurationDescriptorBuffer[BufferPtr + 8]);
+                            _InterfaceDescriptor[InterfaceIndex] = new InterfaceDescriptor(ConfigurationDescriptorBuffer[BufferPtr], ConfigurationDescriptorBuffer[BufferPtr + 1], ConfigurationDescriptorBuffer[BufferPtr + 2], ConfigurationDescriptorBuffer[BufferPtr + 3], ConfigurationDescriptorBuffer[BufferPtr + 4], ConfigurationDescriptorBuffer[BufferPtr + 5], ConfigurationDescriptorBuffer[BufferPtr + 6], ConfigurationDescriptorBuffer[BufferPtr + 7], ConfigurationDescriptorBuffer[BufferPtr + 8]);
                             BufferPtr += INTERFACE_DESCRIPTOR_SIZE;
 
                             // Get the endpoint descriptors.
-                            EndpointDescriptor[] Endpoints =new EndpointDescriptor[_InterfaceDescriptor[Index].bNumEndpoints-1+1];
                             // The array is attached before it is filled, so a bounds failure below
                             // leaves trailing null endpoints.
-                            _InterfaceDescriptor[Index].Endpoints =(EndpointDescriptor[]) Endpoints;
+                            _InterfaceDescriptor[InterfaceIndex].Endpoints = new EndpointDescriptor[_InterfaceDescriptor[InterfaceIndex].bNumEndpoints];
 
                             // The bound is computed as int, so when bNumEndpoints is 0 it is -1
                             // and the body never runs. This keeps the byte counter from wrapping.
-                            for (Index2 =0; Index2<=(_InterfaceDescriptor[Index].bNumEndpoints - 1); Index2++)
+                            for (EndpointIndex =0; EndpointIndex<=(_InterfaceDescriptor[InterfaceIndex].bNumEndpoints - 1); EndpointIndex++)
                             {
                                 // A class-specific descriptor, such as a HID descriptor, may stand
                                 // before an endpoint.
@@ -163,7 +158,7 @@ namespace SimpleUSB
                                 }
                                 // wMaxPacketSize comes from bytes 4 and 5, low byte first. For
                                 // example, 0x40 0x00 gives 64.
-                                _InterfaceDescriptor[Index].Endpoints[Index2] = new EndpointDescriptor(ConfigurationDescriptorBuffer[BufferPtr], ConfigurationDescriptorBuffer[BufferPtr + 1], ConfigurationDescriptorBuffer[BufferPtr + 2], ConfigurationDescriptorBuffer[BufferPtr + 3], (ushort)(ConfigurationDescriptorBuffer[BufferPtr + 4] + (ushort)(ConfigurationDescriptorBuffer[BufferPtr + 5] << 8)), ConfigurationDescriptorBuffer[BufferPtr + 6]);
+                                _InterfaceDescriptor[InterfaceIndex].Endpoints[EndpointIndex] = new EndpointDescriptor(ConfigurationDescriptorBuffer[BufferPtr], ConfigurationDescriptorBuffer[BufferPtr + 1], ConfigurationDescriptorBuffer[BufferPtr + 2], ConfigurationDescriptorBuffer[BufferPtr + 3], (ushort)(ConfigurationDescriptorBuffer[BufferPtr + 4] + (ConfigurationDescriptorBuffer[BufferPtr + 5] << 8)), ConfigurationDescriptorBuffer[BufferPtr + 6]);
                                 BufferPtr += ENDPOINT_DESCRIPTOR_SIZE;
                             }
                         }
@@ -199,11 +194,11 @@ namespace SimpleUSB
             // Returns the stored array itself, not a copy.
             get
             {
-                return (InterfaceDescriptor[])_InterfaceDescriptor;
+                return _InterfaceDescriptor;
             }
             set
             {
-                _InterfaceDescriptor = (InterfaceDescriptor[])value;
+                _InterfaceDescriptor = value;
             }
         }
 
@@ -221,7 +216,7 @@ namespace SimpleUSB
             }
             set
             {
-                _bLength = (byte)value;
+                _bLength = value;
             }
         }
 

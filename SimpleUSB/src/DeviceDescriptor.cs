@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using Microsoft.VisualBasic;
 
 namespace SimpleUSB
 {
@@ -50,11 +49,11 @@ namespace SimpleUSB
             // stores ConfigurationDescriptor objects in them.
             get
             {
-                return (ConfigurationDescriptor[])_ConfigurationDescriptor;
+                return _ConfigurationDescriptor;
             }
             set
             {
-                _ConfigurationDescriptor = (ConfigurationDescriptor[])value;
+                _ConfigurationDescriptor = value;
             }
         }
 
@@ -72,7 +71,7 @@ namespace SimpleUSB
 
             // Descriptor type 1 with index 0 asks for the device descriptor. The buffer is passed
             // by ref, so the wrapper may replace it.
-            if (myDevice.usb_GetDescriptor((byte)1, (byte)0, 0, ref DeviceDescriptorBuffer, DEVICE_DESCRIPTOR_SIZE, ref BytesReturned))
+            if (myDevice.usb_GetDescriptor(1, 0, 0, ref DeviceDescriptorBuffer, DEVICE_DESCRIPTOR_SIZE, ref BytesReturned))
             {
                 // A short or long reply is rejected before any field is touched. The object then
                 // keeps whatever values it held before.
@@ -82,23 +81,23 @@ namespace SimpleUSB
                     _bDescriptorType = DeviceDescriptorBuffer[1];
                     // Two-byte fields are little-endian. For example, bytes 0x00 0x02 give bcdUSB
                     // 0x0200, which reads as 2.00 in BCD.
-                    _bcdUSB = (ushort)(DeviceDescriptorBuffer[2] + (ushort)(DeviceDescriptorBuffer[3] << 8));
+                    _bcdUSB = (ushort)(DeviceDescriptorBuffer[2] + (DeviceDescriptorBuffer[3] << 8));
                     _bDeviceClass = DeviceDescriptorBuffer[4];
                     _bDeviceSubClass = DeviceDescriptorBuffer[5];
                     _bDeviceProtocol = DeviceDescriptorBuffer[6];
                     _bMaxPacketSize = DeviceDescriptorBuffer[7];
                     // idVendor, idProduct and bcdDevice use the same low-byte-first order at
                     // offsets 8, 10 and 12.
-                    _idVendor = (ushort)(DeviceDescriptorBuffer[8] + (ushort)(DeviceDescriptorBuffer[9] << 8));
-                    _idProduct = (ushort)(DeviceDescriptorBuffer[10] + (ushort)(DeviceDescriptorBuffer[11] << 8));
-                    _bcdDevice = (ushort)(DeviceDescriptorBuffer[12] + (ushort)(DeviceDescriptorBuffer[13] << 8));
+                    _idVendor = (ushort)(DeviceDescriptorBuffer[8] + (DeviceDescriptorBuffer[9] << 8));
+                    _idProduct = (ushort)(DeviceDescriptorBuffer[10] + (DeviceDescriptorBuffer[11] << 8));
+                    _bcdDevice = (ushort)(DeviceDescriptorBuffer[12] + (DeviceDescriptorBuffer[13] << 8));
                     _iManufacturer = DeviceDescriptorBuffer[14];
                     _iProduct = DeviceDescriptorBuffer[15];
                     _iSerialNumber = DeviceDescriptorBuffer[16];
                     _bNumConfigurations = DeviceDescriptorBuffer[17];
                     // The length equals bNumConfigurations; zero gives an empty array. Calling
                     // this again replaces any configurations stored earlier.
-                    _ConfigurationDescriptor = new ConfigurationDescriptor[_bNumConfigurations - 1 + 1];
+                    _ConfigurationDescriptor = new ConfigurationDescriptor[_bNumConfigurations];
                     return true;
                 }
                 else

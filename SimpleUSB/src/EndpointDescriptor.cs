@@ -9,7 +9,7 @@ namespace SimpleUSB
     public class EndpointDescriptor
     {
         // Declaration of Class Variables            
-        private object _Enter;
+        private string _Enter;
         private byte _bLength; // Size of this descriptor in bytes.
         private byte _bDescriptorType; // Endpoint Descriptor Type.
         private UInt16 _wMaxPacketSize; // Maximum Packet Size this endpoint is capable of sending/receiving.
@@ -19,8 +19,6 @@ namespace SimpleUSB
 
         public EndpointDescriptor(byte bLength, byte bDescriptorType, byte bEndpointAddress, byte bmAttributes, ushort wMaxPacketSize, byte bInterval)
         {
-            // _Enter is typed object but holds a string, so concatenation in ToString treats it as
-            // text.
             _Enter = "\r\n";
             _bLength = bLength;
             _bDescriptorType = bDescriptorType;
@@ -260,8 +258,7 @@ namespace SimpleUSB
         }
             
 
-        private object _Enter;
-        private object _Tab;
+        private string _Enter;
         private byte _bmAttributes;
         private USB_PIPE_TYPE _TransferType;
         private const int TRANSFER_TYPE_MASK = 0x3;
@@ -273,7 +270,6 @@ namespace SimpleUSB
         public Endpoint_bmAttributes(byte bmAttributes)
         {
             _Enter = "\r\n";
-            _Tab = "\t";
             _bmAttributes = bmAttributes;
             // The mask limits the value to 0..3, so the cast always lands on a defined member.
             _TransferType =(USB_PIPE_TYPE) (_bmAttributes & TRANSFER_TYPE_MASK);

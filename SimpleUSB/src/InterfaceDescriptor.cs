@@ -1,5 +1,4 @@
 using System;
-using Microsoft.VisualBasic;
 
 namespace SimpleUSB
 {
@@ -33,11 +32,11 @@ namespace SimpleUSB
             // before filling it, so elements may be null after a failed parse.
             get
             {
-                return (EndpointDescriptor[])_EndpointDescriptor;
+                return _EndpointDescriptor;
             }
             set
             {
-                _EndpointDescriptor = (EndpointDescriptor[])value;
+                _EndpointDescriptor = value;
             }
         }
         /// <summary>

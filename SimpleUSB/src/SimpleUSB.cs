@@ -250,7 +250,7 @@ namespace SimpleUSB{
                 _CurrentReadDataLength = DataLength;
 
                 //Adjust the input buffer that receives the read data
-                _InBuffer = new byte[(DataLength - 1) + 1];
+                _InBuffer = new byte[DataLength];
 
                 //Check the desired endpoint direction
                 bool IsOutEndpoint = _DeviceDescriptor.Configurations[_CurrentConfiguration].Interfaces[_CurrentInterface].Endpoints[EndpointIndex].bEndpointAddress.EndpointDirectionIsOut;
@@ -336,7 +336,6 @@ namespace SimpleUSB{
                     uint TotalSend = 0;
                     byte EndpointAddress = 0;
 
-                    TotalSend = 0;
                     EndpointIndex = SearchEndpoint(EndpointNumber); //Searchs for the desired endpoint
 
                     //If endpoint doesn't exists
@@ -412,7 +411,6 @@ namespace SimpleUSB{
                     uint TotalReceived = 0;
                     byte EndpointAddress = 0;
 
-                    TotalReceived = 0;
                     EndpointIndex = SearchEndpoint(EndpointNumber); //Searchs for the desired endpoint
 
                     //If endpoint doesn't exists
@@ -550,7 +548,6 @@ namespace SimpleUSB{
             FslWinusb.FslWinusb.WINUSB_PIPE_INFORMATION PipeParameters;
             uint TotalReceived = 0;
             try {
-                TotalReceived = 0;
                 int EndpointIndex = SearchEndpoint(_CurrentEndpointRead);
                 //Gets the device pipe parameters
                 PipeParameters.Interval = _DeviceDescriptor.Configurations[_CurrentConfiguration].Interfaces[_CurrentInterface].Endpoints[EndpointIndex].bInterval;
