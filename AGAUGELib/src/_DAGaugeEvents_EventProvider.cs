@@ -37,26 +37,26 @@ namespace AGAUGELib
             IConnectionPoint ppCP = null;
             Guid uuid = new Guid(new byte[16]
             {
-              (byte) 233,
-              (byte) 194,
-              (byte) 224,
-              (byte) 178,
-              (byte) 67,
-              (byte) 165,
-              (byte) 207,
-              (byte) 17,
-              (byte) 188,
-              (byte) 140,
-              (byte) 32,
-              (byte) 116,
-              (byte) 2,
-              (byte) 193,
-              (byte) 6,
-              (byte) 39
+              233,
+              194,
+              224,
+              178,
+              67,
+              165,
+              207,
+              17,
+              188,
+              140,
+              32,
+              116,
+              2,
+              193,
+              6,
+              39
             });
             // If this throws, m_ConnectionPoint stays null, so the next add tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref uuid, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint)ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
 
         }
@@ -69,7 +69,7 @@ namespace AGAUGELib
         {
             // Locks on this instance so adds, removes and Init never interleave. The finally
             // releases the lock even when Init or Advise throws.
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_ConnectionPoint == null)
@@ -78,18 +78,18 @@ namespace AGAUGELib
                 int pdwCookie = 0;
                 // Advise runs first. If it throws, the sink is never listed, so no remove can try
                 // to Unadvise it.
-                this.m_ConnectionPoint.Advise((object)sh, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sh, out pdwCookie);
                 // The cookie is stored before the sink is listed, so remove can always disconnect
                 // by it.
                 sh.m_dwCookie = pdwCookie;
                 // Until this assignment the delegate is null, so any event the sink receives is
                 // dropped.
                 sh.m_ChangeDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sh);
+                this.m_aEventSinkHelpers.Add(sh);
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -99,7 +99,7 @@ namespace AGAUGELib
         /// </summary>
         public void remove_Change(AGAUGELib._DAGaugeEvents_ChangeEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 // Null before any add and after the last sink has been removed.
@@ -117,7 +117,7 @@ namespace AGAUGELib
                     // Sinks for other events have a null Change delegate and are skipped. Delegate
                     // equality compares target and method, so a new delegate for the same method
                     // on the same object matches.
-                    if (sinkHelper.m_ChangeDelegate != null && sinkHelper.m_ChangeDelegate.Equals((object)handler))
+                    if (sinkHelper.m_ChangeDelegate != null && sinkHelper.m_ChangeDelegate.Equals(handler))
                     {
                         // The sink leaves the list before Unadvise, so it is gone from the list
                         // even if Unadvise throws.
@@ -127,9 +127,9 @@ namespace AGAUGELib
                         {
                             // The last sink is gone: the connection point is released and both
                             // fields are nulled, so the next add runs Init again.
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                         }
                         // Only the first match is removed. A handler added twice stays connected
                         // once until it is removed again.
@@ -141,7 +141,7 @@ namespace AGAUGELib
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -150,21 +150,21 @@ namespace AGAUGELib
         /// </summary>
         public void add_Click(AGAUGELib._DAGaugeEvents_ClickEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 _DAGaugeEvents_SinkHelper sh = new _DAGaugeEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sh, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sh, out pdwCookie);
                 sh.m_dwCookie = pdwCookie;
                 sh.m_ClickDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sh);
+                this.m_aEventSinkHelpers.Add(sh);
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -173,7 +173,7 @@ namespace AGAUGELib
         /// </summary>
         public void remove_Click(AGAUGELib._DAGaugeEvents_ClickEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_aEventSinkHelpers == null)
@@ -185,15 +185,15 @@ namespace AGAUGELib
                 do
                 {
                     AGAUGELib._DAGaugeEvents_SinkHelper sinkHelper = (AGAUGELib._DAGaugeEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (sinkHelper.m_ClickDelegate != null && sinkHelper.m_ClickDelegate.Equals((object)handler))
+                    if (sinkHelper.m_ClickDelegate != null && sinkHelper.m_ClickDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                         }
                         break;
                     }
@@ -203,7 +203,7 @@ namespace AGAUGELib
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -212,21 +212,21 @@ namespace AGAUGELib
         /// </summary>
         public void add_DblClick(AGAUGELib._DAGaugeEvents_DblClickEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 _DAGaugeEvents_SinkHelper sh = new _DAGaugeEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sh, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sh, out pdwCookie);
                 sh.m_dwCookie = pdwCookie;
                 sh.m_DblClickDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sh);
+                this.m_aEventSinkHelpers.Add(sh);
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -235,7 +235,7 @@ namespace AGAUGELib
         /// </summary>
         public void remove_DblClick(AGAUGELib._DAGaugeEvents_DblClickEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_aEventSinkHelpers == null)
@@ -247,15 +247,15 @@ namespace AGAUGELib
                 do
                 {
                     AGAUGELib._DAGaugeEvents_SinkHelper sinkHelper = (AGAUGELib._DAGaugeEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (sinkHelper.m_DblClickDelegate != null && sinkHelper.m_DblClickDelegate.Equals((object)handler))
+                    if (sinkHelper.m_DblClickDelegate != null && sinkHelper.m_DblClickDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                         }
                         break;
                     }
@@ -265,7 +265,7 @@ namespace AGAUGELib
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -275,21 +275,21 @@ namespace AGAUGELib
         /// </summary>
         public void add_KeyDown(AGAUGELib._DAGaugeEvents_KeyDownEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 _DAGaugeEvents_SinkHelper sh = new _DAGaugeEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sh, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sh, out pdwCookie);
                 sh.m_dwCookie = pdwCookie;
                 sh.m_KeyDownDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sh);
+                this.m_aEventSinkHelpers.Add(sh);
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -298,7 +298,7 @@ namespace AGAUGELib
         /// </summary>
         public void remove_KeyDown(AGAUGELib._DAGaugeEvents_KeyDownEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_aEventSinkHelpers == null)
@@ -310,15 +310,15 @@ namespace AGAUGELib
                 do
                 {
                     AGAUGELib._DAGaugeEvents_SinkHelper sinkHelper = (AGAUGELib._DAGaugeEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (sinkHelper.m_KeyDownDelegate != null && sinkHelper.m_KeyDownDelegate.Equals((object)handler))
+                    if (sinkHelper.m_KeyDownDelegate != null && sinkHelper.m_KeyDownDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                         }
                         break;
                     }
@@ -328,7 +328,7 @@ namespace AGAUGELib
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -337,21 +337,21 @@ namespace AGAUGELib
         /// </summary>
         public void add_KeyPress(AGAUGELib._DAGaugeEvents_KeyPressEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 _DAGaugeEvents_SinkHelper sh = new _DAGaugeEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sh, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sh, out pdwCookie);
                 sh.m_dwCookie = pdwCookie;
                 sh.m_KeyPressDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sh);
+                this.m_aEventSinkHelpers.Add(sh);
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -360,7 +360,7 @@ namespace AGAUGELib
         /// </summary>
         public void remove_KeyPress(AGAUGELib._DAGaugeEvents_KeyPressEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_aEventSinkHelpers == null)
@@ -372,15 +372,15 @@ namespace AGAUGELib
                 do
                 {
                     AGAUGELib._DAGaugeEvents_SinkHelper sinkHelper = (AGAUGELib._DAGaugeEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (sinkHelper.m_KeyPressDelegate != null && sinkHelper.m_KeyPressDelegate.Equals((object)handler))
+                    if (sinkHelper.m_KeyPressDelegate != null && sinkHelper.m_KeyPressDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                         }
                         break;
                     }
@@ -390,7 +390,7 @@ namespace AGAUGELib
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -399,21 +399,21 @@ namespace AGAUGELib
         /// </summary>
         public void add_KeyUp(AGAUGELib._DAGaugeEvents_KeyUpEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 _DAGaugeEvents_SinkHelper sh = new _DAGaugeEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sh, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sh, out pdwCookie);
                 sh.m_dwCookie = pdwCookie;
                 sh.m_KeyUpDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sh);
+                this.m_aEventSinkHelpers.Add(sh);
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -422,7 +422,7 @@ namespace AGAUGELib
         /// </summary>
         public void remove_KeyUp(AGAUGELib._DAGaugeEvents_KeyUpEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_aEventSinkHelpers == null)
@@ -434,15 +434,15 @@ namespace AGAUGELib
                 do
                 {
                     AGAUGELib._DAGaugeEvents_SinkHelper sinkHelper = (AGAUGELib._DAGaugeEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (sinkHelper.m_KeyUpDelegate != null && sinkHelper.m_KeyUpDelegate.Equals((object)handler))
+                    if (sinkHelper.m_KeyUpDelegate != null && sinkHelper.m_KeyUpDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                         }
                         break;
                     }
@@ -452,7 +452,7 @@ namespace AGAUGELib
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -461,21 +461,21 @@ namespace AGAUGELib
         /// </summary>
         public void add_MouseDown(AGAUGELib._DAGaugeEvents_MouseDownEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 _DAGaugeEvents_SinkHelper sh = new _DAGaugeEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sh, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sh, out pdwCookie);
                 sh.m_dwCookie = pdwCookie;
                 sh.m_MouseDownDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sh);
+                this.m_aEventSinkHelpers.Add(sh);
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -484,7 +484,7 @@ namespace AGAUGELib
         /// </summary>
         public void remove_MouseDown(AGAUGELib._DAGaugeEvents_MouseDownEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_aEventSinkHelpers == null)
@@ -496,15 +496,15 @@ namespace AGAUGELib
                 do
                 {
                     AGAUGELib._DAGaugeEvents_SinkHelper sinkHelper = (AGAUGELib._DAGaugeEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (sinkHelper.m_MouseDownDelegate != null && sinkHelper.m_MouseDownDelegate.Equals((object)handler))
+                    if (sinkHelper.m_MouseDownDelegate != null && sinkHelper.m_MouseDownDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                         }
                         break;
                     }
@@ -514,7 +514,7 @@ namespace AGAUGELib
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -523,21 +523,21 @@ namespace AGAUGELib
         /// </summary>
         public void add_MouseMove(AGAUGELib._DAGaugeEvents_MouseMoveEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 _DAGaugeEvents_SinkHelper sh = new _DAGaugeEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sh, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sh, out pdwCookie);
                 sh.m_dwCookie = pdwCookie;
                 sh.m_MouseMoveDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sh);
+                this.m_aEventSinkHelpers.Add(sh);
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -546,7 +546,7 @@ namespace AGAUGELib
         /// </summary>
         public void remove_MouseMove(AGAUGELib._DAGaugeEvents_MouseMoveEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_aEventSinkHelpers == null)
@@ -558,15 +558,15 @@ namespace AGAUGELib
                 do
                 {
                     AGAUGELib._DAGaugeEvents_SinkHelper sinkHelper = (AGAUGELib._DAGaugeEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (sinkHelper.m_MouseMoveDelegate != null && sinkHelper.m_MouseMoveDelegate.Equals((object)handler))
+                    if (sinkHelper.m_MouseMoveDelegate != null && sinkHelper.m_MouseMoveDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                         }
                         break;
                     }
@@ -576,7 +576,7 @@ namespace AGAUGELib
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -585,21 +585,21 @@ namespace AGAUGELib
         /// </summary>
         public void add_MouseUp(AGAUGELib._DAGaugeEvents_MouseUpEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 _DAGaugeEvents_SinkHelper sh = new _DAGaugeEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sh, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sh, out pdwCookie);
                 sh.m_dwCookie = pdwCookie;
                 sh.m_MouseUpDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sh);
+                this.m_aEventSinkHelpers.Add(sh);
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -608,7 +608,7 @@ namespace AGAUGELib
         /// </summary>
         public void remove_MouseUp(AGAUGELib._DAGaugeEvents_MouseUpEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_aEventSinkHelpers == null)
@@ -620,15 +620,15 @@ namespace AGAUGELib
                 do
                 {
                     AGAUGELib._DAGaugeEvents_SinkHelper sinkHelper = (AGAUGELib._DAGaugeEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (sinkHelper.m_MouseUpDelegate != null && sinkHelper.m_MouseUpDelegate.Equals((object)handler))
+                    if (sinkHelper.m_MouseUpDelegate != null && sinkHelper.m_MouseUpDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                         }
                         break;
                     }
@@ -638,7 +638,7 @@ namespace AGAUGELib
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -647,21 +647,21 @@ namespace AGAUGELib
         /// </summary>
         public void add_Turn(AGAUGELib._DAGaugeEvents_TurnEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 _DAGaugeEvents_SinkHelper sh = new _DAGaugeEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sh, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sh, out pdwCookie);
                 sh.m_dwCookie = pdwCookie;
                 sh.m_TurnDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sh);
+                this.m_aEventSinkHelpers.Add(sh);
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -670,7 +670,7 @@ namespace AGAUGELib
         /// </summary>
         public void remove_Turn(AGAUGELib._DAGaugeEvents_TurnEventHandler handler)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (this.m_aEventSinkHelpers == null)
@@ -682,15 +682,15 @@ namespace AGAUGELib
                 do
                 {
                     AGAUGELib._DAGaugeEvents_SinkHelper sinkHelper = (AGAUGELib._DAGaugeEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    if (sinkHelper.m_TurnDelegate != null && sinkHelper.m_TurnDelegate.Equals((object)handler))
+                    if (sinkHelper.m_TurnDelegate != null && sinkHelper.m_TurnDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                            this.m_ConnectionPoint = (IConnectionPoint)null;
-                            this.m_aEventSinkHelpers = (ArrayList)null;
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
                         }
                         break;
                     }
@@ -700,7 +700,7 @@ namespace AGAUGELib
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 

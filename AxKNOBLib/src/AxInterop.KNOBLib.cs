@@ -2391,8 +2391,7 @@ namespace AxKNOBLib
 			{
 				throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClass", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object retVal = this.ocx.GetClass();
-			return retVal;
+			return this.ocx.GetClass();
 		}
 		
 		/// <summary>

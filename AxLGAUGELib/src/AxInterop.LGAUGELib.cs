@@ -33,30 +33,29 @@ namespace AxLGAUGELib {
         private AxHost.ConnectionPointCookie cookie;
 
         /// <summary>
-        /// Event1 through Event10 back the public events in declaration order: Change, Slide,
-        /// ClickEvent, DblClick, KeyDown, KeyPress, KeyUp, MouseDown, MouseMove and MouseUp.
-        /// Renumbering them means updating the add/remove accessors and the RaiseOn methods
-        /// together.
+        /// Each field holds the handlers of the public event of the same name, in declaration
+        /// order: Change, Slide, ClickEvent, DblClick, KeyDownEvent, KeyPressEvent, KeyUpEvent,
+        /// MouseDownEvent, MouseMoveEvent and MouseUpEvent.
         /// </summary>
-        private System.EventHandler Event1;
+        private System.EventHandler change;
 
-        private System.EventHandler Event2;
+        private System.EventHandler slide;
 
-        private System.EventHandler Event3;
+        private System.EventHandler clickEvent;
 
-        private System.EventHandler Event4;
+        private System.EventHandler dblClick;
 
-        private _DLGaugeEvents_KeyDownEventHandler Event5;
+        private _DLGaugeEvents_KeyDownEventHandler keyDownEvent;
 
-        private _DLGaugeEvents_KeyPressEventHandler Event6;
+        private _DLGaugeEvents_KeyPressEventHandler keyPressEvent;
 
-        private _DLGaugeEvents_KeyUpEventHandler Event7;
+        private _DLGaugeEvents_KeyUpEventHandler keyUpEvent;
 
-        private _DLGaugeEvents_MouseDownEventHandler Event8;
+        private _DLGaugeEvents_MouseDownEventHandler mouseDownEvent;
 
-        private _DLGaugeEvents_MouseMoveEventHandler Event9;
+        private _DLGaugeEvents_MouseMoveEventHandler mouseMoveEvent;
 
-        private _DLGaugeEvents_MouseUpEventHandler Event10;
+        private _DLGaugeEvents_MouseUpEventHandler mouseUpEvent;
 
         /// <summary>
         /// The GUID string passed to the base must match the ClsidAttribute on the class, since the
@@ -1749,22 +1748,22 @@ namespace AxLGAUGELib {
         public event System.EventHandler Change {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.Event1 = ((System.EventHandler)(System.Delegate.Combine(this.Event1, value)));
+                this.change = ((System.EventHandler)(System.Delegate.Combine(this.change, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.Event1 = ((System.EventHandler)(System.Delegate.Remove(this.Event1, value)));
+                this.change = ((System.EventHandler)(System.Delegate.Remove(this.change, value)));
             }
         }
 
         public event System.EventHandler Slide {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.Event2 = ((System.EventHandler)(System.Delegate.Combine(this.Event2, value)));
+                this.slide = ((System.EventHandler)(System.Delegate.Combine(this.slide, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.Event2 = ((System.EventHandler)(System.Delegate.Remove(this.Event2, value)));
+                this.slide = ((System.EventHandler)(System.Delegate.Remove(this.slide, value)));
             }
         }
 
@@ -1775,22 +1774,22 @@ namespace AxLGAUGELib {
         public event System.EventHandler ClickEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.Event3 = ((System.EventHandler)(System.Delegate.Combine(this.Event3, value)));
+                this.clickEvent = ((System.EventHandler)(System.Delegate.Combine(this.clickEvent, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.Event3 = ((System.EventHandler)(System.Delegate.Remove(this.Event3, value)));
+                this.clickEvent = ((System.EventHandler)(System.Delegate.Remove(this.clickEvent, value)));
             }
         }
 
         public event System.EventHandler DblClick {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.Event4 = ((System.EventHandler)(System.Delegate.Combine(this.Event4, value)));
+                this.dblClick = ((System.EventHandler)(System.Delegate.Combine(this.dblClick, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.Event4 = ((System.EventHandler)(System.Delegate.Remove(this.Event4, value)));
+                this.dblClick = ((System.EventHandler)(System.Delegate.Remove(this.dblClick, value)));
             }
         }
 
@@ -1801,66 +1800,66 @@ namespace AxLGAUGELib {
         public event _DLGaugeEvents_KeyDownEventHandler KeyDownEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.Event5 = ((_DLGaugeEvents_KeyDownEventHandler)(System.Delegate.Combine(this.Event5, value)));
+                this.keyDownEvent = ((_DLGaugeEvents_KeyDownEventHandler)(System.Delegate.Combine(this.keyDownEvent, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.Event5 = ((_DLGaugeEvents_KeyDownEventHandler)(System.Delegate.Remove(this.Event5, value)));
+                this.keyDownEvent = ((_DLGaugeEvents_KeyDownEventHandler)(System.Delegate.Remove(this.keyDownEvent, value)));
             }
         }
 
         public event _DLGaugeEvents_KeyPressEventHandler KeyPressEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.Event6 = ((_DLGaugeEvents_KeyPressEventHandler)(System.Delegate.Combine(this.Event6, value)));
+                this.keyPressEvent = ((_DLGaugeEvents_KeyPressEventHandler)(System.Delegate.Combine(this.keyPressEvent, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.Event6 = ((_DLGaugeEvents_KeyPressEventHandler)(System.Delegate.Remove(this.Event6, value)));
+                this.keyPressEvent = ((_DLGaugeEvents_KeyPressEventHandler)(System.Delegate.Remove(this.keyPressEvent, value)));
             }
         }
 
         public event _DLGaugeEvents_KeyUpEventHandler KeyUpEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.Event7 = ((_DLGaugeEvents_KeyUpEventHandler)(System.Delegate.Combine(this.Event7, value)));
+                this.keyUpEvent = ((_DLGaugeEvents_KeyUpEventHandler)(System.Delegate.Combine(this.keyUpEvent, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.Event7 = ((_DLGaugeEvents_KeyUpEventHandler)(System.Delegate.Remove(this.Event7, value)));
+                this.keyUpEvent = ((_DLGaugeEvents_KeyUpEventHandler)(System.Delegate.Remove(this.keyUpEvent, value)));
             }
         }
 
         public event _DLGaugeEvents_MouseDownEventHandler MouseDownEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.Event8 = ((_DLGaugeEvents_MouseDownEventHandler)(System.Delegate.Combine(this.Event8, value)));
+                this.mouseDownEvent = ((_DLGaugeEvents_MouseDownEventHandler)(System.Delegate.Combine(this.mouseDownEvent, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.Event8 = ((_DLGaugeEvents_MouseDownEventHandler)(System.Delegate.Remove(this.Event8, value)));
+                this.mouseDownEvent = ((_DLGaugeEvents_MouseDownEventHandler)(System.Delegate.Remove(this.mouseDownEvent, value)));
             }
         }
 
         public event _DLGaugeEvents_MouseMoveEventHandler MouseMoveEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.Event9 = ((_DLGaugeEvents_MouseMoveEventHandler)(System.Delegate.Combine(this.Event9, value)));
+                this.mouseMoveEvent = ((_DLGaugeEvents_MouseMoveEventHandler)(System.Delegate.Combine(this.mouseMoveEvent, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.Event9 = ((_DLGaugeEvents_MouseMoveEventHandler)(System.Delegate.Remove(this.Event9, value)));
+                this.mouseMoveEvent = ((_DLGaugeEvents_MouseMoveEventHandler)(System.Delegate.Remove(this.mouseMoveEvent, value)));
             }
         }
 
         public event _DLGaugeEvents_MouseUpEventHandler MouseUpEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.Event10 = ((_DLGaugeEvents_MouseUpEventHandler)(System.Delegate.Combine(this.Event10, value)));
+                this.mouseUpEvent = ((_DLGaugeEvents_MouseUpEventHandler)(System.Delegate.Combine(this.mouseUpEvent, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.Event10 = ((_DLGaugeEvents_MouseUpEventHandler)(System.Delegate.Remove(this.Event10, value)));
+                this.mouseUpEvent = ((_DLGaugeEvents_MouseUpEventHandler)(System.Delegate.Remove(this.mouseUpEvent, value)));
             }
         }
         
@@ -1871,8 +1870,7 @@ namespace AxLGAUGELib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetClass", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.ocx.GetClass();
-            return retVal;
+            return this.ocx.GetClass();
         }
         
         /// <summary>
@@ -1958,26 +1956,26 @@ namespace AxLGAUGELib {
         /// happens, and a handler's exception propagates back into the control's event call.
         /// </summary>
         internal void RaiseOnChange(object sender, System.EventArgs e) {
-            if ((this.Event1 != null)) {
-                this.Event1(sender, e);
+            if ((this.change != null)) {
+                this.change(sender, e);
             }
         }
 
         internal void RaiseOnSlide(object sender, System.EventArgs e) {
-            if ((this.Event2 != null)) {
-                this.Event2(sender, e);
+            if ((this.slide != null)) {
+                this.slide(sender, e);
             }
         }
 
         internal void RaiseOnClickEvent(object sender, System.EventArgs e) {
-            if ((this.Event3 != null)) {
-                this.Event3(sender, e);
+            if ((this.clickEvent != null)) {
+                this.clickEvent(sender, e);
             }
         }
 
         internal void RaiseOnDblClick(object sender, System.EventArgs e) {
-            if ((this.Event4 != null)) {
-                this.Event4(sender, e);
+            if ((this.dblClick != null)) {
+                this.dblClick(sender, e);
             }
         }
 
@@ -1986,38 +1984,38 @@ namespace AxLGAUGELib {
         /// subscribers.
         /// </summary>
         internal void RaiseOnKeyDownEvent(object sender, _DLGaugeEvents_KeyDownEvent e) {
-            if ((this.Event5 != null)) {
-                this.Event5(sender, e);
+            if ((this.keyDownEvent != null)) {
+                this.keyDownEvent(sender, e);
             }
         }
 
         internal void RaiseOnKeyPressEvent(object sender, _DLGaugeEvents_KeyPressEvent e) {
-            if ((this.Event6 != null)) {
-                this.Event6(sender, e);
+            if ((this.keyPressEvent != null)) {
+                this.keyPressEvent(sender, e);
             }
         }
 
         internal void RaiseOnKeyUpEvent(object sender, _DLGaugeEvents_KeyUpEvent e) {
-            if ((this.Event7 != null)) {
-                this.Event7(sender, e);
+            if ((this.keyUpEvent != null)) {
+                this.keyUpEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseDownEvent(object sender, _DLGaugeEvents_MouseDownEvent e) {
-            if ((this.Event8 != null)) {
-                this.Event8(sender, e);
+            if ((this.mouseDownEvent != null)) {
+                this.mouseDownEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseMoveEvent(object sender, _DLGaugeEvents_MouseMoveEvent e) {
-            if ((this.Event9 != null)) {
-                this.Event9(sender, e);
+            if ((this.mouseMoveEvent != null)) {
+                this.mouseMoveEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseUpEvent(object sender, _DLGaugeEvents_MouseUpEvent e) {
-            if ((this.Event10 != null)) {
-                this.Event10(sender, e);
+            if ((this.mouseUpEvent != null)) {
+                this.mouseUpEvent(sender, e);
             }
         }
     }

@@ -1982,8 +1982,7 @@ namespace AxSELECTORLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetClass", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = (object)ocx.GetClass();
-            return ret;
+            return ocx.GetClass();
         }
 
         /// <summary>

@@ -926,7 +926,7 @@ namespace KNOBLib
             // The container is queried again each time the connection point was released, because
             // the last removal sets m_ConnectionPoint to null.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // Init also starts a fresh sink list. The list is reset to null at the same moment the
             // connection point is released.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

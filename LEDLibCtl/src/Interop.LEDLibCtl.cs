@@ -582,7 +582,7 @@ namespace LEDLibCtl
             // Asks the control for the connection point of its event interface. A failing HRESULT
             // here surfaces as an exception out of the add_ call, and nothing is added.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iIID, out point);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             // A fresh list on every Init. Any earlier list was already dropped when the last
             // helper was removed.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -600,7 +600,7 @@ namespace LEDLibCtl
             Monitor.Enter(this);
             try
             {
-                int num2;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -608,8 +608,8 @@ namespace LEDLibCtl
                 _DLEDEvents_SinkHelper item = new _DLEDEvents_SinkHelper();
                 // Advise comes before the list Add. If Advise throws, the helper is never recorded
                 // and remove_ cannot find it.
-                this.m_ConnectionPoint.Advise(item, out num2);
-                item.m_dwCookie = num2;
+                this.m_ConnectionPoint.Advise(item, out cookie);
+                item.m_dwCookie = cookie;
                 // Combining with a null delegate yields the handler itself. Each helper therefore
                 // carries exactly one handler, which is what Equals in remove_ relies on.
                 item.m_ChangeDelegate = (_DLEDEvents_ChangeEventHandler) Delegate.Combine(item.m_ChangeDelegate, _DLEDEvents_ChangeEvent);
@@ -690,14 +690,14 @@ namespace LEDLibCtl
             Monitor.Enter(this);
             try
             {
-                int num2;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 _DLEDEvents_SinkHelper item = new _DLEDEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(item, out num2);
-                item.m_dwCookie = num2;
+                this.m_ConnectionPoint.Advise(item, out cookie);
+                item.m_dwCookie = cookie;
                 item.m_ClickDelegate = (_DLEDEvents_ClickEventHandler) Delegate.Combine(item.m_ClickDelegate, _DLEDEvents_ClickEvent);
                 this.m_aEventSinkHelpers.Add(item);
             }
@@ -759,14 +759,14 @@ namespace LEDLibCtl
             Monitor.Enter(this);
             try
             {
-                int num2;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 _DLEDEvents_SinkHelper item = new _DLEDEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(item, out num2);
-                item.m_dwCookie = num2;
+                this.m_ConnectionPoint.Advise(item, out cookie);
+                item.m_dwCookie = cookie;
                 item.m_DblClickDelegate = (_DLEDEvents_DblClickEventHandler) Delegate.Combine(item.m_DblClickDelegate, _DLEDEvents_DblClickEvent);
                 this.m_aEventSinkHelpers.Add(item);
             }
@@ -828,14 +828,14 @@ namespace LEDLibCtl
             Monitor.Enter(this);
             try
             {
-                int num2;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 _DLEDEvents_SinkHelper item = new _DLEDEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(item, out num2);
-                item.m_dwCookie = num2;
+                this.m_ConnectionPoint.Advise(item, out cookie);
+                item.m_dwCookie = cookie;
                 item.m_KeyDownDelegate = (_DLEDEvents_KeyDownEventHandler) Delegate.Combine(item.m_KeyDownDelegate, _DLEDEvents_KeyDownEvent);
                 this.m_aEventSinkHelpers.Add(item);
             }
@@ -897,14 +897,14 @@ namespace LEDLibCtl
             Monitor.Enter(this);
             try
             {
-                int num2;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 _DLEDEvents_SinkHelper item = new _DLEDEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(item, out num2);
-                item.m_dwCookie = num2;
+                this.m_ConnectionPoint.Advise(item, out cookie);
+                item.m_dwCookie = cookie;
                 item.m_KeyPressDelegate = (_DLEDEvents_KeyPressEventHandler) Delegate.Combine(item.m_KeyPressDelegate, _DLEDEvents_KeyPressEvent);
                 this.m_aEventSinkHelpers.Add(item);
             }
@@ -966,14 +966,14 @@ namespace LEDLibCtl
             Monitor.Enter(this);
             try
             {
-                int num2;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 _DLEDEvents_SinkHelper item = new _DLEDEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(item, out num2);
-                item.m_dwCookie = num2;
+                this.m_ConnectionPoint.Advise(item, out cookie);
+                item.m_dwCookie = cookie;
                 item.m_KeyUpDelegate = (_DLEDEvents_KeyUpEventHandler) Delegate.Combine(item.m_KeyUpDelegate, _DLEDEvents_KeyUpEvent);
                 this.m_aEventSinkHelpers.Add(item);
             }
@@ -1035,14 +1035,14 @@ namespace LEDLibCtl
             Monitor.Enter(this);
             try
             {
-                int num2;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 _DLEDEvents_SinkHelper item = new _DLEDEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(item, out num2);
-                item.m_dwCookie = num2;
+                this.m_ConnectionPoint.Advise(item, out cookie);
+                item.m_dwCookie = cookie;
                 item.m_MouseDownDelegate = (_DLEDEvents_MouseDownEventHandler) Delegate.Combine(item.m_MouseDownDelegate, _DLEDEvents_MouseDownEvent);
                 this.m_aEventSinkHelpers.Add(item);
             }
@@ -1105,14 +1105,14 @@ namespace LEDLibCtl
             Monitor.Enter(this);
             try
             {
-                int num2;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 _DLEDEvents_SinkHelper item = new _DLEDEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(item, out num2);
-                item.m_dwCookie = num2;
+                this.m_ConnectionPoint.Advise(item, out cookie);
+                item.m_dwCookie = cookie;
                 item.m_MouseMoveDelegate = (_DLEDEvents_MouseMoveEventHandler) Delegate.Combine(item.m_MouseMoveDelegate, _DLEDEvents_MouseMoveEvent);
                 this.m_aEventSinkHelpers.Add(item);
             }
@@ -1174,14 +1174,14 @@ namespace LEDLibCtl
             Monitor.Enter(this);
             try
             {
-                int num2;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 _DLEDEvents_SinkHelper item = new _DLEDEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(item, out num2);
-                item.m_dwCookie = num2;
+                this.m_ConnectionPoint.Advise(item, out cookie);
+                item.m_dwCookie = cookie;
                 item.m_MouseUpDelegate = (_DLEDEvents_MouseUpEventHandler) Delegate.Combine(item.m_MouseUpDelegate, _DLEDEvents_MouseUpEvent);
                 this.m_aEventSinkHelpers.Add(item);
             }

@@ -918,9 +918,9 @@ namespace LGAUGELib
             // The bytes give the GUID of the outgoing interface whose connection point is
             // requested. FindConnectionPoint throws when the control has no connection point for
             // that interface.
-            Guid gUID = new Guid(new byte[] { 0x62, 0x87, 0x15, 0xa1, 0x90, 210, 0xcf, 0x11, 0xbc, 140, 0x20, 0x74, 2, 0xc1, 6, 0x27 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out poRetVal);
-            this.m_ConnectionPoint = (IConnectionPoint) poRetVal;
+            Guid riid = new Guid(new byte[] { 0x62, 0x87, 0x15, 0xa1, 0x90, 210, 0xcf, 0x11, 0xbc, 140, 0x20, 0x74, 2, 0xc1, 6, 0x27 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out poRetVal);
+            this.m_ConnectionPoint = poRetVal;
             // A fresh list goes with each newly found connection point, so the list is null
             // exactly when m_ConnectionPoint is null. The remove methods rely on this.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -171,7 +171,7 @@ namespace NUMLEDLib
             // If the lookup fails an exception leaves m_ConnectionPoint null, so the next add
             // calls Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             // The list is created together with the connection point, and remove clears both
             // together. This keeps them either both set or both null.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

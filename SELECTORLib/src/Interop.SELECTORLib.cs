@@ -679,7 +679,7 @@ namespace SELECTORLib
             // If the control does not expose this connection point, the result is null, and the
             // Advise call in the caller then fails.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             // The list is recreated together with the connection point. The remove methods treat a
             // null list as "nothing subscribed".
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -117,7 +117,7 @@ namespace SLIDERLib
 			IConnectionPoint pCP = null;
 			Guid g = new Guid(new byte[] { 0x02, 0x96, 0xcb, 0x5d, 0xfe, 0x75, 0xcf, 0x11, 0xbb, 0xf3, 0xcf, 0x54, 0x28, 0xcc, 0xd6, 0x1f });
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			// A new list is created here because the last remove sets it to null.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

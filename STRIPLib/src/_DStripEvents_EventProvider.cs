@@ -18,7 +18,7 @@ namespace STRIPLib
             Guid tmp_guid = new Guid(new byte[] { 0xc2, 0x39, 0x78, 0x5e, 0x2f, 0x92, 0xd0, 0x11, 0xb5, 0x97, 0x00, 0xa0, 0x24, 0xa6, 0x3f, 0x06 });
             // Init runs only from an add, under the lock, while no connection point is held.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tempConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             // One sink helper per added handler, whatever its event type. The count of this list
             // decides when the connection point is released.
             m_aEventSinkHelpers = new ArrayList();
