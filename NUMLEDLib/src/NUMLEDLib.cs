@@ -166,8 +166,7 @@ namespace NUMLEDLib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint point;
             // These bytes form the interface id handed to FindConnectionPoint; the container must
             // recognise it.
-            byte[] b = new byte[] { 130, 0x15, 0x8a, 0xa6, 0x72, 0x45, 0xd0, 0x11, 0xb5, 0x97, 0, 160, 0x24, 0xa5, 0x4a, 0x93 };
-            Guid riid = new Guid(b);
+            Guid riid = new Guid(new byte[] { 130, 0x15, 0x8a, 0xa6, 0x72, 0x45, 0xd0, 0x11, 0xb5, 0x97, 0, 160, 0x24, 0xa5, 0x4a, 0x93 });
             // If the lookup fails an exception leaves m_ConnectionPoint null, so the next add
             // calls Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);

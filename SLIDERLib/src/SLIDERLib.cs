@@ -129,15 +129,15 @@ namespace SLIDERLib
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_DSliderEvents_SinkHelper rDelegate = new _DSliderEvents_SinkHelper();
+				_DSliderEvents_SinkHelper helper = new _DSliderEvents_SinkHelper();
 				int dwCookie;
 				// Advise runs before the sink is listed, so if it throws, nothing is recorded for
 				// this handler. The delegate is assigned after Advise, so an event raised in
 				// between reaches a sink whose delegate is still null and is dropped.
-				m_ConnectionPoint.Advise(rDelegate, out dwCookie);
-				rDelegate.m_dwCookie = dwCookie;
-				rDelegate.m_ClickDelegate = handler;
-				m_aEventSinkHelpers.Add(rDelegate);
+				m_ConnectionPoint.Advise(helper, out dwCookie);
+				helper.m_dwCookie = dwCookie;
+				helper.m_ClickDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 		/// <summary>
@@ -157,13 +157,13 @@ namespace SLIDERLib
 				int cnt = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < cnt; index++)
 				{
-					_DSliderEvents_SinkHelper rDelegate = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (rDelegate.m_ClickDelegate != null && rDelegate.m_ClickDelegate.Equals(handler))
+					_DSliderEvents_SinkHelper helper = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (helper.m_ClickDelegate != null && helper.m_ClickDelegate.Equals(handler))
 					{
 						// The sink leaves the list before Unadvise, so it is already gone from the
 						// list even if Unadvise throws.
 						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(rDelegate.m_dwCookie);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						// cnt <= 1 means the list has just been emptied. The connection point is
 						// released and set to null so the next add runs Init again. For example,
 						// with two handlers, the first remove sees cnt 2 and keeps the connection,
@@ -185,12 +185,12 @@ namespace SLIDERLib
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_DSliderEvents_SinkHelper rDelegate = new _DSliderEvents_SinkHelper();
+				_DSliderEvents_SinkHelper helper = new _DSliderEvents_SinkHelper();
 				int dwCookie;
-				m_ConnectionPoint.Advise(rDelegate, out dwCookie);
-				rDelegate.m_dwCookie = dwCookie;
-				rDelegate.m_DblClickDelegate = handler;
-				m_aEventSinkHelpers.Add(rDelegate);
+				m_ConnectionPoint.Advise(helper, out dwCookie);
+				helper.m_dwCookie = dwCookie;
+				helper.m_DblClickDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 		public void remove_DblClick(_DSliderEvents_DblClickEventHandler handler)
@@ -202,11 +202,11 @@ namespace SLIDERLib
 				int cnt = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < cnt; index++)
 				{
-					_DSliderEvents_SinkHelper rDelegate = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (rDelegate.m_DblClickDelegate != null && rDelegate.m_DblClickDelegate.Equals(handler))
+					_DSliderEvents_SinkHelper helper = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (helper.m_DblClickDelegate != null && helper.m_DblClickDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(rDelegate.m_dwCookie);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (cnt <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -224,12 +224,12 @@ namespace SLIDERLib
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_DSliderEvents_SinkHelper rDelegate = new _DSliderEvents_SinkHelper();
+				_DSliderEvents_SinkHelper helper = new _DSliderEvents_SinkHelper();
 				int dwCookie;
-				m_ConnectionPoint.Advise(rDelegate, out dwCookie);
-				rDelegate.m_dwCookie = dwCookie;
-				rDelegate.m_KeyDownDelegate = handler;
-				m_aEventSinkHelpers.Add(rDelegate);
+				m_ConnectionPoint.Advise(helper, out dwCookie);
+				helper.m_dwCookie = dwCookie;
+				helper.m_KeyDownDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 		public void remove_KeyDown(_DSliderEvents_KeyDownEventHandler handler)
@@ -241,11 +241,11 @@ namespace SLIDERLib
 				int cnt = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < cnt; index++)
 				{
-					_DSliderEvents_SinkHelper rDelegate = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (rDelegate.m_KeyDownDelegate != null && rDelegate.m_KeyDownDelegate.Equals(handler))
+					_DSliderEvents_SinkHelper helper = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (helper.m_KeyDownDelegate != null && helper.m_KeyDownDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(rDelegate.m_dwCookie);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (cnt <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -263,12 +263,12 @@ namespace SLIDERLib
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_DSliderEvents_SinkHelper rDelegate = new _DSliderEvents_SinkHelper();
+				_DSliderEvents_SinkHelper helper = new _DSliderEvents_SinkHelper();
 				int dwCookie;
-				m_ConnectionPoint.Advise(rDelegate, out dwCookie);
-				rDelegate.m_dwCookie = dwCookie;
-				rDelegate.m_KeyPressDelegate = handler;
-				m_aEventSinkHelpers.Add(rDelegate);
+				m_ConnectionPoint.Advise(helper, out dwCookie);
+				helper.m_dwCookie = dwCookie;
+				helper.m_KeyPressDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 		public void remove_KeyPress(_DSliderEvents_KeyPressEventHandler handler)
@@ -280,11 +280,11 @@ namespace SLIDERLib
 				int cnt = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < cnt; index++)
 				{
-					_DSliderEvents_SinkHelper rDelegate = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (rDelegate.m_KeyPressDelegate != null && rDelegate.m_KeyPressDelegate.Equals(handler))
+					_DSliderEvents_SinkHelper helper = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (helper.m_KeyPressDelegate != null && helper.m_KeyPressDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(rDelegate.m_dwCookie);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (cnt <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -302,12 +302,12 @@ namespace SLIDERLib
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_DSliderEvents_SinkHelper rDelegate = new _DSliderEvents_SinkHelper();
+				_DSliderEvents_SinkHelper helper = new _DSliderEvents_SinkHelper();
 				int dwCookie;
-				m_ConnectionPoint.Advise(rDelegate, out dwCookie);
-				rDelegate.m_dwCookie = dwCookie;
-				rDelegate.m_KeyUpDelegate = handler;
-				m_aEventSinkHelpers.Add(rDelegate);
+				m_ConnectionPoint.Advise(helper, out dwCookie);
+				helper.m_dwCookie = dwCookie;
+				helper.m_KeyUpDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 		public void remove_KeyUp(_DSliderEvents_KeyUpEventHandler handler)
@@ -319,11 +319,11 @@ namespace SLIDERLib
 				int cnt = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < cnt; index++)
 				{
-					_DSliderEvents_SinkHelper rDelegate = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (rDelegate.m_KeyUpDelegate != null && rDelegate.m_KeyUpDelegate.Equals(handler))
+					_DSliderEvents_SinkHelper helper = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (helper.m_KeyUpDelegate != null && helper.m_KeyUpDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(rDelegate.m_dwCookie);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (cnt <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -341,12 +341,12 @@ namespace SLIDERLib
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_DSliderEvents_SinkHelper rDelegate = new _DSliderEvents_SinkHelper();
+				_DSliderEvents_SinkHelper helper = new _DSliderEvents_SinkHelper();
 				int dwCookie;
-				m_ConnectionPoint.Advise(rDelegate, out dwCookie);
-				rDelegate.m_dwCookie = dwCookie;
-				rDelegate.m_MouseDownDelegate = handler;
-				m_aEventSinkHelpers.Add(rDelegate);
+				m_ConnectionPoint.Advise(helper, out dwCookie);
+				helper.m_dwCookie = dwCookie;
+				helper.m_MouseDownDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 		public void remove_MouseDown(_DSliderEvents_MouseDownEventHandler handler)
@@ -358,11 +358,11 @@ namespace SLIDERLib
 				int cnt = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < cnt; index++)
 				{
-					_DSliderEvents_SinkHelper rDelegate = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (rDelegate.m_MouseDownDelegate != null && rDelegate.m_MouseDownDelegate.Equals(handler))
+					_DSliderEvents_SinkHelper helper = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (helper.m_MouseDownDelegate != null && helper.m_MouseDownDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(rDelegate.m_dwCookie);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (cnt <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -380,12 +380,12 @@ namespace SLIDERLib
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_DSliderEvents_SinkHelper rDelegate = new _DSliderEvents_SinkHelper();
+				_DSliderEvents_SinkHelper helper = new _DSliderEvents_SinkHelper();
 				int dwCookie;
-				m_ConnectionPoint.Advise(rDelegate, out dwCookie);
-				rDelegate.m_dwCookie = dwCookie;
-				rDelegate.m_MouseMoveDelegate = handler;
-				m_aEventSinkHelpers.Add(rDelegate);
+				m_ConnectionPoint.Advise(helper, out dwCookie);
+				helper.m_dwCookie = dwCookie;
+				helper.m_MouseMoveDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 		public void remove_MouseMove(_DSliderEvents_MouseMoveEventHandler handler)
@@ -397,11 +397,11 @@ namespace SLIDERLib
 				int cnt = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < cnt; index++)
 				{
-					_DSliderEvents_SinkHelper rDelegate = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (rDelegate.m_MouseMoveDelegate != null && rDelegate.m_MouseMoveDelegate.Equals(handler))
+					_DSliderEvents_SinkHelper helper = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (helper.m_MouseMoveDelegate != null && helper.m_MouseMoveDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(rDelegate.m_dwCookie);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (cnt <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -419,12 +419,12 @@ namespace SLIDERLib
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_DSliderEvents_SinkHelper rDelegate = new _DSliderEvents_SinkHelper();
+				_DSliderEvents_SinkHelper helper = new _DSliderEvents_SinkHelper();
 				int dwCookie;
-				m_ConnectionPoint.Advise(rDelegate, out dwCookie);
-				rDelegate.m_dwCookie = dwCookie;
-				rDelegate.m_MouseUpDelegate = handler;
-				m_aEventSinkHelpers.Add(rDelegate);
+				m_ConnectionPoint.Advise(helper, out dwCookie);
+				helper.m_dwCookie = dwCookie;
+				helper.m_MouseUpDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 		public void remove_MouseUp(_DSliderEvents_MouseUpEventHandler handler)
@@ -436,11 +436,11 @@ namespace SLIDERLib
 				int cnt = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < cnt; index++)
 				{
-					_DSliderEvents_SinkHelper rDelegate = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (rDelegate.m_MouseUpDelegate != null && rDelegate.m_MouseUpDelegate.Equals(handler))
+					_DSliderEvents_SinkHelper helper = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (helper.m_MouseUpDelegate != null && helper.m_MouseUpDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(rDelegate.m_dwCookie);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (cnt <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -458,12 +458,12 @@ namespace SLIDERLib
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_DSliderEvents_SinkHelper rDelegate = new _DSliderEvents_SinkHelper();
+				_DSliderEvents_SinkHelper helper = new _DSliderEvents_SinkHelper();
 				int dwCookie;
-				m_ConnectionPoint.Advise(rDelegate, out dwCookie);
-				rDelegate.m_dwCookie = dwCookie;
-				rDelegate.m_SlideDelegate = handler;
-				m_aEventSinkHelpers.Add(rDelegate);
+				m_ConnectionPoint.Advise(helper, out dwCookie);
+				helper.m_dwCookie = dwCookie;
+				helper.m_SlideDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 		public void remove_Slide(_DSliderEvents_SlideEventHandler handler)
@@ -475,11 +475,11 @@ namespace SLIDERLib
 				int cnt = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < cnt; index++)
 				{
-					_DSliderEvents_SinkHelper rDelegate = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (rDelegate.m_SlideDelegate != null && rDelegate.m_SlideDelegate.Equals(handler))
+					_DSliderEvents_SinkHelper helper = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (helper.m_SlideDelegate != null && helper.m_SlideDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(rDelegate.m_dwCookie);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (cnt <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -497,12 +497,12 @@ namespace SLIDERLib
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_DSliderEvents_SinkHelper rDelegate = new _DSliderEvents_SinkHelper();
+				_DSliderEvents_SinkHelper helper = new _DSliderEvents_SinkHelper();
 				int dwCookie;
-				m_ConnectionPoint.Advise(rDelegate, out dwCookie);
-				rDelegate.m_dwCookie = dwCookie;
-				rDelegate.m_ChangeDelegate = handler;
-				m_aEventSinkHelpers.Add(rDelegate);
+				m_ConnectionPoint.Advise(helper, out dwCookie);
+				helper.m_dwCookie = dwCookie;
+				helper.m_ChangeDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 		public void remove_Change(_DSliderEvents_ChangeEventHandler handler)
@@ -514,11 +514,11 @@ namespace SLIDERLib
 				int cnt = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < cnt; index++)
 				{
-					_DSliderEvents_SinkHelper rDelegate = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (rDelegate.m_ChangeDelegate != null && rDelegate.m_ChangeDelegate.Equals(handler))
+					_DSliderEvents_SinkHelper helper = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (helper.m_ChangeDelegate != null && helper.m_ChangeDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
-						m_ConnectionPoint.Unadvise(rDelegate.m_dwCookie);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (cnt <= 1)
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
